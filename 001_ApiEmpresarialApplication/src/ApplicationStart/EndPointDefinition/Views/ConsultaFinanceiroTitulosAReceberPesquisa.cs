@@ -1,0 +1,74 @@
+using System.Security.Claims;
+using Api.Empresarial.Application.Dto.Views;
+using Api.Empresarial.Application.EndPointDefinition.Base;
+using Api.Empresarial.Application.Interface;
+using Api.Empresarial.Domain;
+using Api.Empresarial.Domain.Business.ValidateData;
+using Api.Empresarial.Domain.Core.Interface.Service.Views;
+using Api.Empresarial.Domain.Views;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Configuration;
+using Swashbuckle.AspNetCore.Annotations;
+
+namespace Api.Empresarial.Application.EndPointDefinition.Views;
+
+public class ConsultaFinanceiroTitulosAReceberPesquisa : BaseEndPointDefinition<IServiceConsultaFinanceiroTituloAreceberPesquisa, ConsultaFinanceiroTituloAReceberPesquisaDomain, ConsultaFinanceiroTituloAReceberPesquisaDto>, IEndPointDefinition
+{
+    private const string _nomeEndPoint = "Consultas";
+
+    public void DefineEndpoints(WebApplication app)
+    {
+        app.MapGet("/ConsultaFinanceiroTituloAReceberPesquisa", GetFiltered)
+            .Produces<NotificationHandleSingle<PageResultsDomain<ConsultaFinanceiroTituloAReceberPesquisaDto>>>(StatusCodes.Status200OK)
+            .RequireAuthorization()
+            .WithTags(_nomeEndPoint);
+    }
+
+    [SwaggerResponse(StatusCodes.Status302Found)]
+    [SwaggerResponse(StatusCodes.Status400BadRequest)]
+    [SwaggerResponse(StatusCodes.Status404NotFound)]
+    [SwaggerResponse(StatusCodes.Status500InternalServerError)]
+    [SwaggerOperation(Summary = "Retorna todos registros de pesquisa dos Títulos à Receber",
+        Description = "Registros provenientes de 'views'. Somente para consulta.\nDados podem ser filtrados.")]
+    internal async Task<IResult> GetFiltered(HttpRequest request, IConfiguration configuration,
+        IServiceConsultaFinanceiroTituloAreceberPesquisa service
+       , int paginaAtual = 1
+       , int numeroDocumento = 0
+       , string dataEmissao = ""
+       , string dataVencimento = ""
+    )
+    {
+        var notifications = new NotificationHandleSingle<PageResultsDomain<ConsultaFinanceiroTituloAReceberPesquisaDto>>();
+        try
+        {
+            var userPermission = TokenJwt.ValidateToken(configuration, request.Headers.Authorization);
+            if (userPermission.ContainError)
+                notifications.AddNotificationsMessages(userPermission.Notifications);
+
+            if (notifications.ContainError)
+            {
+                notifications.DefinitionStatusCode(StatusCodes.Status400BadRequest);
+                return ReturnsRequest(notifications);
+            }
+
+            notifications = await service.GetAll(notifications, service.GerarFiltrosExpression(numeroDocumento, dataEmissao, dataVencimento), paginaAtual <= 0 ? 1 : paginaAtual);
+
+            if (notifications.Results is null)
+            {
+                notifications.DefinitionStatusCode(StatusCodes.Status404NotFound);
+                return ReturnsRequest(notifications);
+            }
+
+            notifications.DefinitionStatusCode(StatusCodes.Status302Found);
+            return ReturnsRequest(notifications);
+        }
+        catch (Exception ex)
+        {
+            notifications.AddNotificationMessage(new Notification("Erro", ex.Message));
+            notifications.DefinitionStatusCode(StatusCodes.Status500InternalServerError);
+
+            return ReturnsRequest(notifications);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Api.Empresarial.Domain.Services.Financeiro
+{
+    using Api.Empresarial.Application.Dto.Financeiro;
+    using Api.Empresarial.Domain.Core.Interface.Repository;
+    using Api.Empresarial.Domain.Core.Interface.Service.Financeiro;
+    using Api.Empresarial.Domain.Financeiro;
+    using Api.Empresarial.Domain.Services.Base;
+    using AutoMapper;
+    using Microsoft.Extensions.Configuration;
+
+    public class ServiceFinanceiroTituloAReceber
+        : ServiceBase<FinanceiroTituloAReceberDomain, FinanceiroTituloAReceberDto>, IServiceFinanceiroTituloAReceber
+    {
+        public ServiceFinanceiroTituloAReceber(IConfiguration configuration, IMapper mapper, IUnitOfWork<FinanceiroTituloAReceberDomain> unitOfWork)
+            : base(configuration, mapper, unitOfWork)
+        {
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace Api.Empresarial.Domain.Services.Financeiro
+{
+    using Api.Empresarial.Application.Dto.Financeiro;
+    using Api.Empresarial.Domain.Core.Interface.Repository;
+    using Api.Empresarial.Domain.Core.Interface.Service.Financeiro;
+    using Api.Empresarial.Domain.Financeiro;
+    using Api.Empresarial.Domain.Services.Base;
+    using AutoMapper;
+    using Microsoft.Extensions.Configuration;
+
+    public class ServiceFinanceiroTituloApagarBaixa
+        : ServiceBase<FinanceiroTituloAPagarBaixaDomain, FinanceiroTituloAPagarBaixaDto>, IServiceFinanceiroTituloAPagarBaixa
+    {
+        public ServiceFinanceiroTituloApagarBaixa(IConfiguration configuration, IMapper mapper, IUnitOfWork<FinanceiroTituloAPagarBaixaDomain> unitOfWork)
+            : base(configuration, mapper, unitOfWork)
+        {
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System.Net.Http;
+using System.Threading.Tasks;
+using Api.Empresarial.Domain.Business.ObjectsValues.Disparador;
+using Api.Empresarial.Domain.Business.ValidateData;
+using Api.Empresarial.Domain.Core.Interface.Repository;
+using Api.Empresarial.Domain.Core.Interface.Service.Cliente;
+using Api.Empresarial.Domain.Core.Interface.Service.Empresa;
+using Api.Empresarial.Domain.Core.Interface.Service.Ncm;
+using Api.Empresarial.Domain.Core.Interface.Service.Orcamento;
+using Api.Empresarial.Domain.Core.Interface.Service.Pagamento;
+using Api.Empresarial.Domain.Core.Interface.Service.Pedido;
+using Api.Empresarial.Domain.Core.Interface.Service.Produto;
+using Api.Empresarial.Domain.Services.Base;
+using AutoMapper;
+using Microsoft.Extensions.Configuration;
+using Api.Empresarial.Domain.Orcamento;
+using Api.Empresarial.Application.Dto.Orcamento;
+using Api.Empresarial.Domain.Core.Interface.Service.Base;
+using Api.Empresarial.Domain.Business.Enumeradores;
+using Api.Empresarial.Domain.Business.ObjectsValues.Disparador.CalculoConfiguracao.Item;
+
+
+namespace Api.Empresarial.Domain.Services.Orcamento
+{
+    public class ServiceOrcamentoItem : ServiceBase<OrcamentoItemDomain, OrcamentoItemDto>, IServiceOrcamentoItem
+    {
+        private readonly IUnitOfWork<OrcamentoDomain> _repositoryOrcamento;
+        private readonly IUnitOfWork<OrcamentoItemDomain> _repositoryOrcamentoItem;
+
+        public ServiceOrcamentoItem(IConfiguration configuration, IMapper mapper, IUnitOfWork<OrcamentoItemDomain> unitOfWork, IUnitOfWork<OrcamentoDomain> unitOfWorkOrcamento) : base(configuration, mapper, unitOfWork)
+        {
+            _repositoryOrcamento = unitOfWorkOrcamento;
+            _repositoryOrcamentoItem = unitOfWork;
+        }
+
+        public override async Task<NotificationHandleSingle<OrcamentoItemDto>> ValidarLancamento(OrcamentoItemDto  orcamentoItemDto, NotificationHandleSingle<OrcamentoItemDto> notifications, HttpMethod metodoHttp, int id)
+        {
+            notifications = await ValidarStatusAsync(notifications, metodoHttp, orcamentoItemDto.CodigoLancamento);
+
+            return await Task.Run(() =>
+            {
+                return notifications;
+            });
+        }
+
+        private async Task<NotificationHandleSingle<OrcamentoItemDto>> ValidarStatusAsync(NotificationHandleSingle<OrcamentoItemDto> notifications, HttpMethod metodoHttp, int id)
+        {
+            if (metodoHttp == HttpMethod.Put || metodoHttp == HttpMethod.Post || metodoHttp == HttpMethod.Patch)
+            {
+                var statusOrcamento = await _repositoryOrcamento.Registros.GetNoTracking(id);
+
+                if (statusOrcamento is null)
+                {
+                    notifications.DefinitionStatusCode(204);
+                    notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Orçamento não encontrado"));
+                }
+                else if (statusOrcamento is not null && statusOrcamento.CodigoStatus == StatusLancamento.Faturado)
+                {
+                    notifications.DefinitionStatusCode(409);
+                    notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar orcamento. Orçamento encontra-se faturado"));
+                }
+            }
+            return notifications;
+        }
+    }
+}

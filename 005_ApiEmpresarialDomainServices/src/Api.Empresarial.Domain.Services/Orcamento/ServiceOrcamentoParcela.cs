@@ -1,0 +1,57 @@
+using System.Net.Http;
+using System.Threading.Tasks;
+using Api.Empresarial.Domain.Business.ObjectsValues.Disparador;
+using Api.Empresarial.Domain.Business.ValidateData;
+using Api.Empresarial.Domain.Core.Interface.Repository;
+using Api.Empresarial.Domain.Core.Interface.Service.Orcamento;
+using Api.Empresarial.Domain.Services.Base;
+using AutoMapper;
+using Microsoft.Extensions.Configuration;
+using Api.Empresarial.Domain.Orcamento;
+using Api.Empresarial.Application.Dto.Orcamento;
+using Api.Empresarial.Domain.Core.Interface.Service.Base;
+using Api.Empresarial.Domain.Business.Enumeradores;
+
+namespace Api.Empresarial.Domain.Services.Orcamento
+{
+    public class ServiceOrcamentoParcela : ServiceBase<OrcamentoParcelaDomain, OrcamentoParcelaDto>, IServiceOrcamentoParcela
+    {
+       private readonly IUnitOfWork<OrcamentoDomain> _repositoryOrcamento;
+
+        public ServiceOrcamentoParcela(IConfiguration configuration, IMapper mapper, IUnitOfWork<OrcamentoParcelaDomain> unitOfWork, IUnitOfWork<OrcamentoDomain> unitOfWorkOrcamento) 
+        : base(configuration, mapper, unitOfWork)
+        {
+            _repositoryOrcamento = unitOfWorkOrcamento;
+        }
+
+        public override async Task<NotificationHandleSingle<OrcamentoParcelaDto>> ValidarLancamento(OrcamentoParcelaDto orcamentoParcelaDto, NotificationHandleSingle<OrcamentoParcelaDto> notifications, HttpMethod metodoHttp, int id)
+        {
+            notifications = await ValidarStatusAsync(notifications, metodoHttp, orcamentoParcelaDto.CodigoLancamento);
+
+            return await Task.Run(() =>
+            {
+                return notifications;
+            });
+        }
+
+        private async Task<NotificationHandleSingle<OrcamentoParcelaDto>> ValidarStatusAsync(NotificationHandleSingle<OrcamentoParcelaDto> notifications, HttpMethod metodoHttp, int id)
+        {
+            if (metodoHttp == HttpMethod.Put || metodoHttp == HttpMethod.Post || metodoHttp == HttpMethod.Patch)
+            {
+                var statusOrcamento = await _repositoryOrcamento.Registros.GetNoTracking(id);
+
+                if (statusOrcamento is null)
+                {
+                    notifications.DefinitionStatusCode(204);
+                    notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Orçamento não encontrado"));
+                }
+                else if (statusOrcamento is not null && statusOrcamento.CodigoStatus == StatusLancamento.Faturado)
+                {
+                    notifications.DefinitionStatusCode(409);
+                    notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar o orçamento. Orçamento encontra-se faturado"));
+                }
+            }
+            return notifications;
+        }
+    }
+}

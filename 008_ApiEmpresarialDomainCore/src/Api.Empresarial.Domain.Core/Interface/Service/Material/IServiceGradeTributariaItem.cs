@@ -1,0 +1,11 @@
+using Api.Empresarial.Application.Dto.Material;
+using Api.Empresarial.Domain.Business.Materiais;
+using Api.Empresarial.Domain.Core.Interface.Service.Base;
+using Api.Empresarial.Domain.Material;
+
+namespace Api.Empresarial.Domain.Core.Interface.Service.Material;
+
+public interface IServiceGradeTributariaItem : IServiceBase<GradeTributariaItemDomain, GradeTributariaItemDto>
+{
+    GradeTributariaItemDomain ObterGradeTributariaAsync(ParametrosGradeTributaria parametros);
+}

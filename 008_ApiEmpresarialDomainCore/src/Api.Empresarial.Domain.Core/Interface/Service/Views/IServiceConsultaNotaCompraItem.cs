@@ -1,0 +1,11 @@
+using Api.Empresarial.Application.Dto.Views;
+using Api.Empresarial.Domain.Core.Interface.Service.Base;
+using Api.Empresarial.Domain.Views;
+using System.Linq.Expressions;
+
+namespace Api.Empresarial.Domain.Core.Interface.Service.Views;
+
+public interface IServiceConsultaNotaCompraItem : IServiceBase<ConsultaNotaCompraItemDomain, ConsultaNotaCompraItemDto>
+{
+    Expression<Func<ConsultaNotaCompraItemDomain, bool>> GerarFiltrosExpression(int codigoNotaCompraItem, int codigoNatureza);
+}
