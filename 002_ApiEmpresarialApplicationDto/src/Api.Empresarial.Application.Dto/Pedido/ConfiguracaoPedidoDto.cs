@@ -1,5 +1,4 @@
 using Api.Empresarial.Application.Dto.Interfaces;
-using Api.Empresarial.Domain.Business.Classes;
 using Api.Empresarial.Domain.Business.Enumeradores;
 using System.ComponentModel.DataAnnotations;
 

@@ -11,15 +11,15 @@ public class FinanceiroTituloAPagarParcelaDomain : IDomain
     [Column("CD_ID")]
     public int Codigo { get; set; }
     [Column("CD_LANCAMENTO")]
-    [ForeignKey(nameof(FinanceiroTituloApagarDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Financeiro.FinanceiroTituloAPagarDomain))]
     public int CodigoLancamento { get; set; }
     [Column("NR_PARCELA")]
     public int NumeroParcela { get; set; }
     [Column("CD_USUARIO")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuario { get; set; }
     [Column("CD_USUARIOAT")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuarioAt { get; set; }
     [Column("DT_VENCIMENTO")]
     public DateTime DataVencimento { get; set; }
@@ -48,7 +48,7 @@ public class FinanceiroTituloAPagarParcelaDomain : IDomain
     [Column("X_AUTORIZADO")]
     public bool BoolAutorizado { get; set; }
     [Column("CD_CARTEIRA")]
-    [ForeignKey(nameof(FinanceiroCarteiraDomain))]
+    [ForeignKey("FinanceiroCarteiraDomain")]
     public int? CodigoCarteira { get; set; }
     [Column("DS_OBS")]
     [MaxLength(500)]

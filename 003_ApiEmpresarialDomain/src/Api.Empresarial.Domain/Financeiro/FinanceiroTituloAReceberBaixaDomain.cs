@@ -11,33 +11,33 @@ public class FinanceiroTituloAReceberBaixaDomain : IDomain
     [Column("CD_ID")]
     public int Codigo { get; set; }
     [Column("CD_LANCAMENTO")]
-    [ForeignKey(nameof(FinanceiroTituloAreceberParcelaDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Financeiro.FinanceiroTituloAReceberParcelaDomain))]
     public int CodigoLancamento { get; set; }
     [Column("NR_PARCELA")]
-    [ForeignKey(nameof(FinanceiroTituloAreceberParcelaDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Financeiro.FinanceiroTituloAReceberParcelaDomain))]
     public int NumeroParcela { get; set; }
     [Column("CD_ITEM")]
     public int CodigoItem { get; set; }
     [Column("CD_EMPRESA")]
-    [ForeignKey(nameof(EmpresaDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Empresa.EmpresaDomain))]
     public int CodigoEmpresa { get; set; }
     [Column("CD_HISTORICO")]
-    [ForeignKey(nameof(ContabilHistoricoDomain))]
+    [ForeignKey("ContabilHistoricoDomain")]
     public int CodigoHistorico { get; set; }
     [Column("CD_CONTA_CORRENTE")]
-    [ForeignKey(nameof(FinanceiroContaCorrenteDomain))]
+    [ForeignKey("FinanceiroContaCorrenteDomain")]
     public int CodigoContaCorrente { get; set; }
     [Column("CD_MOEDA")]
-    [ForeignKey(nameof(FinanceiroMoedaDomain))]
+    [ForeignKey("FinanceiroMoedaDomain")]
     public int CodigoMoeda { get; set; }
     [Column("CD_USUARIO")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuario { get; set; }
     [Column("CD_USUARIOAT")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuarioAt { get; set; }
     [Column("CD_USUARIO_CONCILIACAO")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int? CodigoUsuarioConciliacao { get; set; }
     [Column("DT_PAGAMENTO")]
     public DateTime DataPagamento { get; set; }
@@ -72,7 +72,7 @@ public class FinanceiroTituloAReceberBaixaDomain : IDomain
     [MaxLength(500)]
     public string? DescricaoObs { get; set; }
     [Column("CD_NOTA_EMITIDA")]
-    [ForeignKey(nameof(NotaEmitidaDomain))]
+    [ForeignKey("NotaEmitidaDomain")]
     public int? CodigoNotaEmitida { get; set; }
     [Column("CD_PDV_STANDALONE")]
     public int? CodigoPdvStandalone { get; set; }
@@ -86,7 +86,7 @@ public class FinanceiroTituloAReceberBaixaDomain : IDomain
     [Column("CD_USUARIO_AUTORIZOU")]
     public int? CodigoUsuarioAutorizou { get; set; }
     [Column("CD_ENTRADA_COMPRA")]
-    [ForeignKey(nameof(CompraNotafiscalEntradaDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.NotasFiscais.NotaCompra.NotaCompraDomain))]
     public int? CodigoEntradaCompra { get; set; }
     [Column("VL_MULTA")]
     public decimal ValorMulta { get; set; }

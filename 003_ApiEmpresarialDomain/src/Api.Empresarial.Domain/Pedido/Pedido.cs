@@ -18,31 +18,31 @@ namespace Api.Empresarial.Domain.Pedido
         public int CodigoCarteira { get; set; }
 
         [Column("CD_FORMA_PAGAMENTO")]
-        [ForeignKey(nameof(FinanceiroFormaPagamentoDomain))]
+        [ForeignKey("FinanceiroFormaPagamentoDomain")]
         public int CodigoFormaPagamento { get; set; }
 
         [Column("CD_FRETE")]
-        [ForeignKey(nameof(FreteDomain))]
+        [ForeignKey("FreteDomain")]
         public int CodigoFrete { get; set; }
 
         [Column("CD_MOEDA")]
-        [ForeignKey(nameof(FinanceiroMoedaDomain))]
+        [ForeignKey("FinanceiroMoedaDomain")]
         public int? CodigoMoeda { get; set; }
 
         [Column("CD_USUARIO")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuario { get; set; }
 
         [Column("CD_USUARIOAT")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuarioAt { get; set; }
 
         [Column("CD_STATUS")]
-        [ForeignKey(nameof(StatusGlobalDomain))]
+        [ForeignKey("StatusGlobalDomain")]
         public StatusLancamento CodigoStatus { get; set; }
 
         [Column("CD_VENDEDOR")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int CodigoVendedor { get; set; }
 
         [Column("DT_EMISSAO")]
@@ -75,7 +75,7 @@ namespace Api.Empresarial.Domain.Pedido
         public decimal ValorTotal { get; set; }
 
         [Column("CD_CLIENTE")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int? CodigoCliente { get; set; }
 
         [Column("NR_ORDEM_CARGA")]
@@ -85,11 +85,11 @@ namespace Api.Empresarial.Domain.Pedido
         public DateTime? DataCarregamento { get; set; }
 
         [Column("CD_EMPRESA")]
-        [ForeignKey(nameof(EmpresaDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Empresa.EmpresaDomain))]
         public int CodigoEmpresa { get; set; }
 
         [Column("CD_FILIAL")]
-        [ForeignKey(nameof(EmpresaFiliaiDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Empresa.EmpresaFilialDomain))]
         public int CodigoFilial { get; set; }
 
         [Column("DS_ATENCAO")]
@@ -100,7 +100,7 @@ namespace Api.Empresarial.Domain.Pedido
         public decimal ValorDesconto { get; set; }
 
         [Column("CD_TRANSPORTADOR")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int? CodigoTransportador { get; set; }
 
         [Column("NR_ORDEM_COMPRA")]
@@ -138,7 +138,7 @@ namespace Api.Empresarial.Domain.Pedido
         public decimal ValorPreEmprego { get; set; }
 
         [Column("CD_TRANSPORTADOR_REDESPACHO")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int? CodigoTransportadorRedespacho { get; set; }
 
         [Column("DS_CLASSIFICACAO")]
@@ -152,7 +152,7 @@ namespace Api.Empresarial.Domain.Pedido
         public decimal ValorOutras { get; set; }
 
         [Column("CD_PRAZO_ENTREGA")]
-        [ForeignKey(nameof(PrazoEntregaDomain))]
+        [ForeignKey("PrazoEntregaDomain")]
         public int? CodigoPrazoEntrega { get; set; }
 
         [Column("VL_MATERIAIS")]
@@ -186,7 +186,7 @@ namespace Api.Empresarial.Domain.Pedido
         public decimal ValorBaseIss { get; set; }
 
         [Column("CD_NEGOCIADOR")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int? CodigoNegociador { get; set; }
 
         [Column("DS_VALIDADE")]
@@ -211,7 +211,7 @@ namespace Api.Empresarial.Domain.Pedido
         public decimal PorcentagemDesconto { get; set; }
 
         [Column("CD_VENDEDOR_INDICADOR")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int? CodigoVendedorIndicador { get; set; }
 
         [Column("CD_USUARIO_AUTORIZOU_DESCONTO")]
@@ -230,14 +230,14 @@ namespace Api.Empresarial.Domain.Pedido
         public int? CodigoUsuarioAutorizouRestricao { get; set; }
 
         [Column("CD_ORCAMENTO")]
-        [ForeignKey(nameof(OrcamentoDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Orcamento.OrcamentoDomain))]
         public int? CodigoOrcamento { get; set; }
 
         [Column("HR_ENTREGA")]
         public DateTime? HoraEntrega { get; set; }
 
         [Column("CD_ORDEM_SERVICO")]
-        [ForeignKey(nameof(OrdemServicoDomain))]
+        [ForeignKey("OrdemServicoDomain")]
         public int? CodigoOrdemServico { get; set; }
 
         [Column("NR_PESO_BRUTO")]
@@ -262,11 +262,11 @@ namespace Api.Empresarial.Domain.Pedido
         public decimal ValorFreteFob { get; set; }
 
         [Column("CD_OBRA")]
-        [ForeignKey(nameof(ObraDomain))]
+        [ForeignKey("ObraDomain")]
         public int? CodigoObra { get; set; }
 
         [Column("CD_ORIGEM_DADOS")]
-        [ForeignKey(nameof(OrigemDadoDomain))]
+        [ForeignKey("OrigemDadoDomain")]
         public int? CodigoOrigemDados { get; set; }
 
         [Column("CD_USUARIO_EDITANDO_REGISTRO")]
@@ -285,7 +285,7 @@ namespace Api.Empresarial.Domain.Pedido
         public int? CodigoCentroCusto { get; set; }
 
         [Column("CD_TIPO_PEDIDO")]
-        [ForeignKey(nameof(TipoPedidoDomain))]
+        [ForeignKey("TipoPedidoDomain")]
         public int? CodigoTipoPedido { get; set; }
 
         [Column("DS_DESCONTO_CASCATA")]
@@ -299,7 +299,7 @@ namespace Api.Empresarial.Domain.Pedido
         public int? CodigoUsuarioAutorizouOcRepetida { get; set; }
 
         [Column("CD_ENTIDADE_AUTORIZADA")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int? CodigoEntidadeAutorizada { get; set; }
 
         [Column("CD_TABELA_PRECO")]
@@ -335,7 +335,7 @@ namespace Api.Empresarial.Domain.Pedido
         public int? CodigoEntidadeIntermediador { get; set; }
 
         [Column("CD_INTERMEDIADOR_PAGAMENTO")]
-        [ForeignKey(nameof(EntidadeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
         public int? CodigoIntermediadorPagamento { get; set; }
 
         [Column("VL_DESCONTO_SERVICO")]

@@ -18,15 +18,15 @@ namespace Api.Empresarial.Domain.Pedido
         public int CodigoLancamento { get; set; }
 
         [Column("CD_FORMA_PAGAMENTO")]
-        [ForeignKey(nameof(FinanceiroFormaPagamentoDomain))]
+        [ForeignKey("FinanceiroFormaPagamentoDomain")]
         public int CodigoFormaPagamento { get; set; }
 
         [Column("CD_CARTEIRA")]
-        [ForeignKey(nameof(FinanceiroCarteiraDomain))]
+        [ForeignKey("FinanceiroCarteiraDomain")]
         public int? CodigoCarteira { get; set; }
         
         [Column("CD_MOEDA")]
-        [ForeignKey(nameof(FinanceiroMoedaDomain))]
+        [ForeignKey("FinanceiroMoedaDomain")]
         public int? CodigoMoeda { get; set; }
 
         [Column("DS_INTERVALO_VENCIMENTO")]
@@ -46,11 +46,11 @@ namespace Api.Empresarial.Domain.Pedido
         public DateTime DataAtualizacao { get; set; }
 
         [Column("CD_USUARIO")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuario { get; set; }
 
         [Column("CD_USUARIOAT")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuarioAt { get; set; }
 
         [Column("NR_TIPO_PAGAMENTO")]

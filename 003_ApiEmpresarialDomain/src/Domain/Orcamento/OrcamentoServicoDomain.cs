@@ -18,7 +18,7 @@ public class OrcamentoServicoDomain : Interfaces.IDomain, Business.Interfaces.IL
     public int CodigoItem { get; set; }
 
     [Column("CD_SERVICO")]
-    [ForeignKey(nameof(Materiai.MateriaiDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.MaterialDomain))]
     public int CodigoServico { get; set; }
 
     [Column("CD_USUARIO")]

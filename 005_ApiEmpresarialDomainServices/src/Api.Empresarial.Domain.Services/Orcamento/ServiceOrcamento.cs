@@ -1,15 +1,10 @@
 using System.Net.Http;
 using System.Threading.Tasks;
-using Api.Empresarial.Domain.Business.ObjectsValues;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Repository;
-using Api.Empresarial.Domain.Core.Interface.Service.Cliente;
 using Api.Empresarial.Domain.Core.Interface.Service.Empresa;
-using Api.Empresarial.Domain.Core.Interface.Service.Ncm;
 using Api.Empresarial.Domain.Core.Interface.Service.Orcamento;
-using Api.Empresarial.Domain.Core.Interface.Service.Pagamento;
 using Api.Empresarial.Domain.Core.Interface.Service.Pedido;
-using Api.Empresarial.Domain.Core.Interface.Service.Produto;
 using Api.Empresarial.Domain.Services.Base;
 using AutoMapper;
 using Microsoft.Extensions.Configuration;

@@ -1,6 +1,5 @@
 using System.Net.Http;
 using System.Threading.Tasks;
-using Api.Empresarial.Domain.Business.ObjectsValues.Disparador;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Repository;
 using Api.Empresarial.Domain.Core.Interface.Service.Orcamento;
@@ -11,7 +10,6 @@ using Api.Empresarial.Domain.Orcamento;
 using Api.Empresarial.Application.Dto.Orcamento;
 using Api.Empresarial.Domain.Core.Interface.Service.Base;
 using Api.Empresarial.Domain.Business.Enumeradores;
-using Api.Empresarial.Domain.Business.ObjectsValues.Disparador.CalculoConfiguracao.FormaPagamento;
 
 namespace Api.Empresarial.Domain.Services.Orcamento
 {

@@ -1,15 +1,10 @@
 using System.Net.Http;
 using System.Threading.Tasks;
-using Api.Empresarial.Domain.Business.ObjectsValues.Disparador;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Repository;
-using Api.Empresarial.Domain.Core.Interface.Service.Cliente;
 using Api.Empresarial.Domain.Core.Interface.Service.Empresa;
-using Api.Empresarial.Domain.Core.Interface.Service.Ncm;
 using Api.Empresarial.Domain.Core.Interface.Service.Orcamento;
-using Api.Empresarial.Domain.Core.Interface.Service.Pagamento;
 using Api.Empresarial.Domain.Core.Interface.Service.Pedido;
-using Api.Empresarial.Domain.Core.Interface.Service.Produto;
 using Api.Empresarial.Domain.Services.Base;
 using AutoMapper;
 using Microsoft.Extensions.Configuration;
@@ -17,7 +12,6 @@ using Api.Empresarial.Domain.Orcamento;
 using Api.Empresarial.Application.Dto.Orcamento;
 using Api.Empresarial.Domain.Core.Interface.Service.Base;
 using Api.Empresarial.Domain.Business.Enumeradores;
-using Api.Empresarial.Domain.Business.ObjectsValues.Disparador.CalculoConfiguracao.Item;
 
 
 namespace Api.Empresarial.Domain.Services.Orcamento

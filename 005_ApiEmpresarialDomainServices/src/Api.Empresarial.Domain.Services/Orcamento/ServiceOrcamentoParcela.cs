@@ -1,6 +1,5 @@
 using System.Net.Http;
 using System.Threading.Tasks;
-using Api.Empresarial.Domain.Business.ObjectsValues.Disparador;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Repository;
 using Api.Empresarial.Domain.Core.Interface.Service.Orcamento;

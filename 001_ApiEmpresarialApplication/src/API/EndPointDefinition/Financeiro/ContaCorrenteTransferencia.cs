@@ -7,7 +7,6 @@ using Api.Empresarial.Application.Interface;
 using Api.Empresarial.Application.PermissionConstant;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Application.Dto.Financeiro;
-using Api.Empresarial.Domain.ExtensionMethod;
 using Api.Empresarial.Domain.Core.Interface.Service.Financeiro;
 using Api.Empresarial.Domain.Financeiro;
 using Microsoft.AspNetCore.Http;

@@ -3,7 +3,6 @@ using Api.Empresarial.Application.Interface;
 using Api.Empresarial.Application.PermissionConstant;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Service.Material;
-using Api.Empresarial.Domain.ExtensionMethod;
 using Api.Empresarial.Domain.Material;
 using System.Net.Http;
 using System.Security.Claims;

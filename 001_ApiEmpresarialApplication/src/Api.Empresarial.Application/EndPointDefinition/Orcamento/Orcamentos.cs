@@ -1,7 +1,6 @@
 using Api.Empresarial.Application.Dto;
 using Api.Empresarial.Application.Dto.Orcamento;
 using Api.Empresarial.Application.EndPointDefinition.Base;
-using Api.Empresarial.Application.Extensions;
 using Api.Empresarial.Application.Interface;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Service.Orcamento;

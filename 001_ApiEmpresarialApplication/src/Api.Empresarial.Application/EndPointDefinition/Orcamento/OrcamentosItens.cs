@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Api.Empresarial.Application.Actions;
 using Api.Empresarial.Application.Dto;
 using Api.Empresarial.Application.Dto.Orcamento;
 using Api.Empresarial.Application.EndPointDefinition.Base;

@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Api.Empresarial.Application.Dto.Interfaces;
-using Api.Empresarial.Domain.Business.Entities.Views;
 
 namespace Api.Empresarial.Application.Dto.Views;
 

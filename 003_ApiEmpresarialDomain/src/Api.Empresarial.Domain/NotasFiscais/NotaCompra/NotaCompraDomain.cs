@@ -2,24 +2,7 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Api.Empresarial.Domain.Business.Enumeradores;
-using Api.Empresarial.Domain.Cadastros.Empresa;
-using Api.Empresarial.Domain.Cadastros.Empresa.EmpresaFiliai;
-using Api.Empresarial.Domain.Cadastros.Geral;
-using Api.Empresarial.Domain.Cadastros.Geral.Endereco;
-using Api.Empresarial.Domain.Cadastros.Geral.Entidades;
-using Api.Empresarial.Domain.Cadastros.Obra;
-using Api.Empresarial.Domain.Cadastros.Usuarios;
-using Api.Empresarial.Domain.Compra;
-using Api.Empresarial.Domain.Financeiro.Carteira;
-using Api.Empresarial.Domain.Financeiro.FormaPagamento;
-using Api.Empresarial.Domain.Financeiro.Moeda;
-using Api.Empresarial.Domain.Financeiro.Portador;
-using Api.Empresarial.Domain.Frete;
 using Api.Empresarial.Domain.Interfaces;
-using Api.Empresarial.Domain.NotasFiscais.NotaFiscalEmitida;
-using Api.Empresarial.Domain.NotasFiscais.NotaFiscalTipoDocumento;
-using Api.Empresarial.Domain.Servico;
-using Api.Empresarial.Domain.Sintegras;
 
 
 namespace Api.Empresarial.Domain.NotasFiscais.NotaCompra;

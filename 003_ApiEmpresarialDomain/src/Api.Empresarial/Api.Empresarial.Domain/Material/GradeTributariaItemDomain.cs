@@ -16,11 +16,11 @@ namespace Api.Empresarial.Domain.Material
         public int Codigo { get; set; }
 
         [Column("CD_GRADE")]
-        [ForeignKey(nameof(GradeTributariaDomain))]
+        [ForeignKey("GradeTributariaDomain")]
         public int CodigoGrade { get; set; }
 
         [Column("CD_ESTADO")]
-        [ForeignKey(nameof(EnderecoEstadoDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Enderecos.EnderecoEstadoDomain))]
         public int CodigoEstado { get; set; }
 
         [Column("CD_USUARIO")]
@@ -57,30 +57,30 @@ namespace Api.Empresarial.Domain.Material
         public decimal AliquotaIcmsSubst { get; set; }
 
         [Column("CD_CME_SAIDA")]
-        [ForeignKey(nameof(CmeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))]
         public int? CodigoCmeSaida { get; set; }
 
         [Column("CD_CME_ENTRADA")]
-        [ForeignKey(nameof(CmeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))]
         public int? CodigoCmeEntrada { get; set; }
 
         [Column("CD_CLASSIFICACAO")]
-        [ForeignKey(nameof(EntidadeClassificacaoDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeClassificacaoDomain))]
         public int? CodigoClassificacao { get; set; }
 
         [Column("CD_FILIAL")]
-        [ForeignKey(nameof(EmpresaFiliaiDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Empresa.EmpresaFilialDomain))]
         public int? CodigoFilial { get; set; }
 
         [Column("CD_EMPRESA")]
-        [ForeignKey(nameof(EmpresaDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Empresa.EmpresaDomain))]
         public int? CodigoEmpresa { get; set; }
 
         [Column("NR_PERCENTUAL_RED_ICMSST")]
         public decimal NumeroPercentualRedIcmsst { get; set; }
 
         [Column("CD_CME_SIMPLES_REMESSA")]
-        [ForeignKey(nameof(CmeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))]
         public int? CodigoCmeSimplesRemessa { get; set; }
 
         [Column("DS_OBSERVACOES")]
@@ -91,7 +91,7 @@ namespace Api.Empresarial.Domain.Material
         public bool BoolGerarGnreSt { get; set; }
 
         [Column("CD_TIPODOCUMENTO")]
-        [ForeignKey(nameof(TipoDocumentoDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Commom.TipoDocumentoDomain))]
         public int? CodigoTipodocumento { get; set; }
 
         [Column("NR_MARGEM_SITUACAO_TRIBUTARIA_AJUSTAVEL")]

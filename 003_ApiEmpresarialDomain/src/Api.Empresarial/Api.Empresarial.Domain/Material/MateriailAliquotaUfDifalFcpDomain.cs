@@ -16,11 +16,11 @@ namespace Api.Empresarial.Domain.Material
         public int Codigo { get; set; }
 
         [Column("CD_MATERIAL")]
-        [ForeignKey(nameof(MateriaiDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Material.MaterialDomain))]
         public int CodigoMaterial { get; set; }
 
         [Column("CD_UF")]
-        [ForeignKey(nameof(EnderecoEstadoDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Enderecos.EnderecoEstadoDomain))]
         public int CodigoUf { get; set; }
 
         [Column("AL_ICMS_DIFAL_INTERNA")]
@@ -36,11 +36,11 @@ namespace Api.Empresarial.Domain.Material
         public DateTime DataAtualizacao { get; set; }
 
         [Column("CD_USUARIO")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuario { get; set; }
 
         [Column("CD_USUARIOAT")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuarioAt { get; set; }
     }
 }

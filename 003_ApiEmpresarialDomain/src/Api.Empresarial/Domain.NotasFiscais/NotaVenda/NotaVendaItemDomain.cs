@@ -1,19 +1,5 @@
-using Api.Empresarial.Domain.Business.Contabilidade;
-using Api.Empresarial.Domain.Business.Contabilidade.PlanoContas;
-using Api.Empresarial.Domain.Business.Empresarial;
-using Api.Empresarial.Domain.Business.NotasFiscais;
-using Api.Empresarial.Domain.Business.NotasFiscais.TiposEmbalagem;
-using Api.Empresarial.Domain.Business.Producao.Cmes;
-using Api.Empresarial.Domain.Business.Producao.Ordens;
-using Api.Empresarial.Domain.Business.Comercial.Precos;
-using Api.Empresarial.Domain.Business.Comercial.Lotes;
-using Api.Empresarial.Domain.Business.Comercial.Promocoes;
-using Api.Empresarial.Domain.Business.Armamento;
 using Api.Empresarial.Domain.Business.Interfaces;
 using Api.Empresarial.Domain.Business.Materiais;
-using Api.Empresarial.Domain.Business.Materiais.Conversoes;
-using Api.Empresarial.Domain.Business.Obras;
-using Api.Empresarial.Domain.Business.Seguranca;
 using Api.Empresarial.Domain.Interfaces;
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -34,27 +20,27 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public int CodigoItem { get; set; }
 
     [Column("CD_LANCAMENTO")]
-    [ForeignKey(nameof(NotaFaturamentoDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.NotasFiscais.NotaVenda.NotaVendaDomain))]
     public int CodigoLancamento { get; set; }
 
     [Column("CD_MATERIAL")]
-    [ForeignKey(nameof(MateriaiDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.MaterialDomain))]
     public int CodigoMaterial { get; set; }
 
     [Column("CD_CME")]
-    [ForeignKey(nameof(CmeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))]
     public int CodigoCme { get; set; }
 
     [Column("CD_VENDEDOR")]
-    [ForeignKey(nameof(EntidadeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
     public int CodigoVendedor { get; set; }
 
     [Column("CD_USUARIO")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuario { get; set; }
 
     [Column("CD_USUARIOAT")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuarioAt { get; set; }
 
     [Column("DS_SITTRIBUTARIA")]
@@ -160,7 +146,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public decimal ValorPreEmprego { get; set; }
 
     [Column("CD_LOTE")]
-    [ForeignKey(nameof(LoteDomain))]
+    [ForeignKey("LoteDomain")]
     public int? CodigoLote { get; set; }
 
     [Column("VL_ROYLATIE")]
@@ -186,7 +172,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public int? CodigoContaCtb { get; set; }
 
     [Column("CD_TIPO_EMBALAGEM")]
-    [ForeignKey(nameof(TipoEmbalagemDomain))]
+    [ForeignKey("TipoEmbalagemDomain")]
     public int? CodigoTipoEmbalagem { get; set; }
 
     [Column("VL_AJUSTE_BASE_ICMS")]
@@ -208,7 +194,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public decimal ValorAjusteIpi { get; set; }
 
     [Column("CD_ENTIDADE_VENDA_ORDEM")]
-    [ForeignKey(nameof(EntidadeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
     public int? CodigoEntidadeVendaOrdem { get; set; }
 
     [Column("VL_UNITARIO_PAUTA_FILIAL")]
@@ -224,7 +210,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public decimal ValorTotalMoeda { get; set; }
 
     [Column("CD_UNIDADE_CONVERSAO")]
-    [ForeignKey(nameof(MateriaiUnidadeDomain))]
+    [ForeignKey("MateriaiUnidadeDomain")]
     public int? CodigoUnidadeConversao { get; set; }
 
     [Column("NR_QUANTIDADE_CONVERTIDA")]
@@ -246,7 +232,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public bool BoolPromocao { get; set; }
 
     [Column("CD_TABELA_PRECO")]
-    [ForeignKey(nameof(TabelaPrecoDomain))]
+    [ForeignKey("TabelaPrecoDomain")]
     public int? CodigoTabelaPreco { get; set; }
 
     [Column("PR_DESCONTO_PEDIDO")]
@@ -271,11 +257,11 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public decimal PorcentagemReducaoSt { get; set; }
 
     [Column("CD_CLASSIFICACAO_ENTIDADE")]
-    [ForeignKey(nameof(EntidadeClassificacaoDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeClassificacaoDomain))]
     public int? CodigoClassificacaoEntidade { get; set; }
 
     [Column("CD_CME_DEVOLUCAO")]
-    [ForeignKey(nameof(CmeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))]
     public int? CodigoCmeDevolucao { get; set; }
 
     [Column("NR_ITEM_ORDEM_COMPRA")]
@@ -307,7 +293,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public decimal ValorReceitaPisCofins { get; set; }
 
     [Column("CD_ALMOXARIFADO")]
-    [ForeignKey(nameof(MateriaiAlmoxarifadoDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.AlmoxarifadoDomain))]
     public int? CodigoAlmoxarifado { get; set; }
 
     [Column("Vl_PIS_TOTAL_NF")]
@@ -329,7 +315,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public decimal ValorCofinsRetido { get; set; }
 
     [Column("CD_VENDEDOR_INDICADOR")]
-    [ForeignKey(nameof(EntidadeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
     public int? CodigoVendedorIndicador { get; set; }
 
     [Column("VL_CREDITO_ICMS_SN")]
@@ -343,7 +329,7 @@ public class NotaVendaItemDomain : IDomain, ILancamentoItem
     public string NumeroFichaImportacao { get; set; }
 
     [Column("CD_OBRA")]
-    [ForeignKey(nameof(ObraDomain))]
+    [ForeignKey("ObraDomain")]
     public int? CodigoObra { get; set; }
 
     [Column("NR_QUANTIDADE_PRODUTO_PRINCIPAL_FT")]

@@ -36,6 +36,12 @@ namespace Api.Empresarial.Domain.Business.Enumeradores
         /// 5-Reprovado - Lançamento Reprovado
         /// </summary>
         [Display(Name = "5 - Reprovado", Description = "Lançamento Reprovado")]
-        Reprovado = 5
+        Reprovado = 5,
+
+        /// <summary>
+        /// 6-Confirmado - Lançamento Confirmado
+        /// </summary>
+        [Display(Name = "6 - Confirmado", Description = "Lançamento Confirmado")]
+        Confirmado = 6
     }
 }

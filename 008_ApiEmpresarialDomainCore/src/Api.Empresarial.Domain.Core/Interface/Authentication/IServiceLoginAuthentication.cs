@@ -2,7 +2,6 @@ using Api.Empresarial.Application.Dto.Authentication;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Service.Base;
 using System.Linq.Expressions;
-using Api.Empresarial.Application.Dtos;
 
 namespace Api.Empresarial.Domain.Core.Interface.Authentication;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Api.Empresarial.Application.Actions;
 using Api.Empresarial.Application.Dto;
 using Api.Empresarial.Application.Dto.NotasFiscais.NotaVenda;
 using Api.Empresarial.Application.EndPointDefinition.Base;

@@ -21,23 +21,23 @@ namespace Api.Empresarial.Domain.NotasFiscais.NotaCompra
         public int CodigoItem { get; set; }
 
         [Column("CD_ENTRADA")]
-        [ForeignKey(nameof(CompraNotafiscalEntradaDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.NotasFiscais.NotaCompra.NotaCompraDomain))]
         public int CodigoLancamento { get; set; }
 
         [Column("CD_NATUREZA")]
-        [ForeignKey(nameof(CmeDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))]
         public int CodigoNatureza { get; set; }
 
         [Column("CD_TABELA_CONTABIL")]
-        [ForeignKey(nameof(TabelaContabilDomain))]
+        [ForeignKey("TabelaContabilDomain")]
         public int? CodigoTabelaContabil { get; set; }
 
         [Column("CD_USUARIO")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuario { get; set; }
 
         [Column("CD_USUARIOAT")]
-        [ForeignKey(nameof(UsuarioDomain))]
+        [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
         public int CodigoUsuarioAt { get; set; }
 
         [Column("VL_CONTABIL")]
@@ -80,7 +80,7 @@ namespace Api.Empresarial.Domain.NotasFiscais.NotaCompra
         public DateTime? DataPagamentoIrrf { get; set; }
 
         [Column("CD_IMPOSTO_RETIDO_IRRF")]
-        [ForeignKey(nameof(ImpostoRetidoDomain))]
+        [ForeignKey("ImpostoRetidoDomain")]
         public int? CodigoImpostoRetidoIrrf { get; set; }
 
         [Column("NR_VARIACAO_IRRF")]
@@ -99,7 +99,7 @@ namespace Api.Empresarial.Domain.NotasFiscais.NotaCompra
         public DateTime? DataPagamentoPis { get; set; }
 
         [Column("CD_IMPOSTO_RETIDO_PIS")]
-        [ForeignKey(nameof(ImpostoRetidoDomain))]
+        [ForeignKey("ImpostoRetidoDomain")]
         public int? CodigoImpostoRetidoPis { get; set; }
 
         [Column("NR_VARIACAO_PIS")]
@@ -119,7 +119,7 @@ namespace Api.Empresarial.Domain.NotasFiscais.NotaCompra
 
 
         [Column("CD_IMPOSTO_RETIDO_COFINS")]
-        [ForeignKey(nameof(ImpostoRetidoDomain))]
+        [ForeignKey("ImpostoRetidoDomain")]
         public int? CodigoImpostoRetidoCofins { get; set; }
 
         [Column("NR_VARIACAO_COFINS")]
@@ -139,7 +139,7 @@ namespace Api.Empresarial.Domain.NotasFiscais.NotaCompra
 
 
         [Column("CD_IMPOSTO_RETIDO_CSLL")]
-        [ForeignKey(nameof(ImpostoRetidoDomain))]
+        [ForeignKey("ImpostoRetidoDomain")]
         public int? CodigoImpostoRetidoCsll { get; set; }
 
         [Column("NR_VARIACAO_CSLL")]

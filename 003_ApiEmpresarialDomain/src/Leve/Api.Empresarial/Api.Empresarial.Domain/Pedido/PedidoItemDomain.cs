@@ -35,7 +35,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Referência à tabela de materiais/produtos.
     /// </summary>
     [Column("CD_MATERIAL")]
-    [ForeignKey(nameof(MateriaiDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.MaterialDomain))]
     public int CodigoMaterial { get; set; }
 
     /// <summary>
@@ -43,7 +43,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Usuário que cadastrou o item no sistema.
     /// </summary>
     [Column("CD_USUARIO")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuario { get; set; }
 
     /// <summary>
@@ -51,7 +51,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Último usuário que alterou o item no sistema.
     /// </summary>
     [Column("CD_USUARIOAT")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuarioAt { get; set; }
 
     /// <summary>
@@ -105,7 +105,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Lote de fabricação do produto vendido.
     /// </summary>
     [Column("CD_LOTE")]
-    [ForeignKey(nameof(LoteDomain))]
+    [ForeignKey("LoteDomain")]
     public int? CodigoLote { get; set; }
 
     /// <summary>
@@ -134,7 +134,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Vendedor que representou a venda deste item.
     /// </summary>
     [Column("CD_VENDEDOR")]
-    [ForeignKey(nameof(EntidadeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
     public int CodigoVendedor { get; set; }
 
     /// <summary>
@@ -149,7 +149,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Tipo de embalagem especificada para este item.
     /// </summary>
     [Column("CD_TIPO_EMBALAGEM")]
-    [ForeignKey(nameof(TipoEmbalagemDomain))]
+    [ForeignKey("TipoEmbalagemDomain")]
     public int? CodigoTipoEmbalagem { get; set; }
 
     /// <summary>
@@ -177,7 +177,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Chave estrangeira do Identificador do CME.
     /// </summary>
     [Column("CD_CME")]
-    [ForeignKey(nameof(CmeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))]
     public int? CodigoCme { get; set; }
 
     /// <summary>
@@ -360,7 +360,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Entidade que originou a ordem de venda.
     /// </summary>
     [Column("CD_ENTIDADE_VENDA_ORDEM")]
-    [ForeignKey(nameof(EntidadeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
     public int? CodigoEntidadeVendaOrdem { get; set; }
 
     /// <summary>
@@ -420,7 +420,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Identificador específico da embalagem.
     /// </summary>
     [Column("CD_ID_VOLUME")]
-    [ForeignKey(nameof(PedidoItemVolumeDomain))]
+    [ForeignKey("PedidoItemVolumeDomain")]
     public int? CodigoIdVolume { get; set; }
 
     /// <summary>
@@ -435,7 +435,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Tabela de preços utilizada neste item específico.
     /// </summary>
     [Column("CD_TABELA_PRECO")]
-    [ForeignKey(nameof(TabelaPrecoDomain))]
+    [ForeignKey("TabelaPrecoDomain")]
     public int? CodigoTabelaPreco { get; set; }
 
     /// <summary>
@@ -611,14 +611,14 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Almoxarifado de origem dos materiais.
     /// </summary>
     [Column("CD_ALMOXARIFADO")]
-    [ForeignKey(nameof(MateriaiAlmoxarifadoDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.AlmoxarifadoDomain))]
     public int? CodigoAlmoxarifado { get; set; }
 
     /// <summary>
     /// Chave estrangeira do Identificador do Vendedor Indicador no Item do Pedido.
     /// </summary>
     [Column("CD_VENDEDOR_INDICADOR")]
-    [ForeignKey(nameof(EntidadeDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))]
     public int? CodigoVendedorIndicador { get; set; }
 
     /// <summary>
@@ -626,7 +626,7 @@ public class PedidoItemDomain : Interfaces.IDomain, ILancamentoItem
     /// Referência à tabela de unidades de medida.
     /// </summary>
     [Column("CD_UNIDADE_INDICE")]
-    [ForeignKey(nameof(MateriaiUnidadeDomain))]
+    [ForeignKey("MateriaiUnidadeDomain")]
     public int? CodigoUnidadeIndice { get; set; }
 
     /// <summary>

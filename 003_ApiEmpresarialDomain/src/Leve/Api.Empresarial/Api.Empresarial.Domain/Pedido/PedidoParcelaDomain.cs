@@ -35,7 +35,7 @@ public class PedidoParcelaDomain : Interfaces.IDomain
     /// Usuário que cadastrou a parcela no sistema.
     /// </summary>
     [Column("CD_USUARIO")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuario { get; set; }
 
     /// <summary>
@@ -43,7 +43,7 @@ public class PedidoParcelaDomain : Interfaces.IDomain
     /// Último usuário que alterou a parcela no sistema.
     /// </summary>
     [Column("CD_USUARIOAT")]
-    [ForeignKey(nameof(UsuarioDomain))]
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))]
     public int CodigoUsuarioAt { get; set; }
 
     /// <summary>
@@ -92,7 +92,7 @@ public class PedidoParcelaDomain : Interfaces.IDomain
     /// Carteira bancária onde será recebido este pagamento.
     /// </summary>
     [Column("CD_CARTEIRA")]
-    [ForeignKey(nameof(FinanceiroCarteiraDomain))]
+    [ForeignKey("FinanceiroCarteiraDomain")]
     public int? CodigoCarteira { get; set; }
 
     /// <summary>

@@ -20,42 +20,42 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoUnidade
     /// </summary>
     [Column("CD_UNIDADE")]
-    [ForeignKey(nameof(MateriaiUnidadeDomain))] 
+    [ForeignKey("MateriaiUnidadeDomain")] 
     public int CodigoUnidade { get; set; }
 
     /// <summary>
     /// Property CodigoSubgrupo
     /// </summary>
     [Column("CD_SUBGRUPO")]
-    [ForeignKey(nameof(MateriaiSubgrupoDomain))] 
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.MaterialSubGrupoDomain))] 
     public int CodigoSubgrupo { get; set; }
 
     /// <summary>
     /// Property CodigoUsuario
     /// </summary>
     [Column("CD_USUARIO")]
-    [ForeignKey(nameof(UsuarioDomain))] 
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))] 
     public int CodigoUsuario { get; set; }
 
     /// <summary>
     /// Property CodigoUsuarioAt
     /// </summary>
     [Column("CD_USUARIOAT")]
-    [ForeignKey(nameof(UsuarioDomain))] 
+    [ForeignKey(nameof(Api.Empresarial.Domain.UsuarioAuthenticationDomain))] 
     public int CodigoUsuarioAt { get; set; }
 
     /// <summary>
     /// Property CodigoCmeDuf
     /// </summary>
     [Column("CD_CME_DUF")]
-    [ForeignKey(nameof(CmeDomain))] 
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))] 
     public int? CodigoCmeDuf { get; set; }
 
     /// <summary>
     /// Property CodigoCmeFuf
     /// </summary>
     [Column("CD_CME_FUF")]
-    [ForeignKey(nameof(CmeDomain))] 
+    [ForeignKey(nameof(Api.Empresarial.Domain.Material.NaturezaDomain))] 
     public int? CodigoCmeFuf { get; set; }
 
     /// <summary>
@@ -76,14 +76,14 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoMarca
     /// </summary>
     [Column("CD_MARCA")]
-    [ForeignKey(nameof(MateriaiMarcaDomain))] 
+    [ForeignKey("MateriaiMarcaDomain")] 
     public int? CodigoMarca { get; set; }
 
     /// <summary>
     /// Property CodigoCodfiscal
     /// </summary>
     [Column("CD_CODFISCAL")]
-    [ForeignKey(nameof(MateriaiFiscalDomain))] 
+    [ForeignKey("MateriaiFiscalDomain")] 
     public int? CodigoCodfiscal { get; set; }
 
     /// <summary>
@@ -104,7 +104,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoGenero
     /// </summary>
     [Column("CD_GENERO")]
-    [ForeignKey(nameof(MateriaiGeneroDomain))] 
+    [ForeignKey("MateriaiGeneroDomain")] 
     [MaxLength(3)]
     public string? CodigoGenero { get; set; }
 
@@ -307,7 +307,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoClassificacao
     /// </summary>
     [Column("CD_CLASSIFICACAO")]
-    [ForeignKey(nameof(MateriaiClassificacaoItemDomain))] 
+    [ForeignKey("MateriaiClassificacaoItemDomain")] 
     public int? CodigoClassificacao { get; set; }
 
     /// <summary>
@@ -346,7 +346,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoListaServico
     /// </summary>
     [Column("CD_LISTA_SERVICO")]
-    [ForeignKey(nameof(ServicoListaServicoDomain))] 
+    [ForeignKey("ServicoListaServicoDomain")] 
     public int? CodigoListaServico { get; set; }
 
     /// <summary>
@@ -427,7 +427,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoLocalizacaoEstoqueCadastro
     /// </summary>
     [Column("CD_LOCALIZACAO_ESTOQUE_CADASTRO")]
-    [ForeignKey(nameof(MateriaiLocalizacaoEstoqueDomain))] 
+    [ForeignKey("MateriaiLocalizacaoEstoqueDomain")] 
     public int? CodigoLocalizacaoEstoqueCadastro { get; set; }
 
     /// <summary>
@@ -496,21 +496,21 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoTipo
     /// </summary>
     [Column("CD_TIPO")]
-    [ForeignKey(nameof(MateriaiTiposDomain))] 
+    [ForeignKey("MateriaiTiposDomain")] 
     public int? CodigoTipo { get; set; }
 
     /// <summary>
     /// Property CodigoForma
     /// </summary>
     [Column("CD_FORMA")]
-    [ForeignKey(nameof(MateriaiFormaDomain))] 
+    [ForeignKey("MateriaiFormaDomain")] 
     public int? CodigoForma { get; set; }
 
     /// <summary>
     /// Property CodigoModelo
     /// </summary>
     [Column("CD_MODELO")]
-    [ForeignKey(nameof(MateriaiModeloDomain))] 
+    [ForeignKey("MateriaiModeloDomain")] 
     public int? CodigoModelo { get; set; }
 
     /// <summary>
@@ -583,21 +583,21 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoTipoEmbalagem
     /// </summary>
     [Column("CD_TIPO_EMBALAGEM")]
-    [ForeignKey(nameof(TipoEmbalagemDomain))] 
+    [ForeignKey("TipoEmbalagemDomain")] 
     public int? CodigoTipoEmbalagem { get; set; }
 
     /// <summary>
     /// Property CodigoGradeTributaria
     /// </summary>
     [Column("CD_GRADE_TRIBUTARIA")]
-    [ForeignKey(nameof(GradeTributariaDomain))] 
+    [ForeignKey("GradeTributariaDomain")] 
     public int? CodigoGradeTributaria { get; set; }
 
     /// <summary>
     /// Property CodigoMedida
     /// </summary>
     [Column("CD_MEDIDA")]
-    [ForeignKey(nameof(MateriaiMedidaDomain))] 
+    [ForeignKey("MateriaiMedidaDomain")] 
     public int? CodigoMedida { get; set; }
 
     /// <summary>
@@ -623,7 +623,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoHistoricoDespesa
     /// </summary>
     [Column("CD_HISTORICO_DESPESA")]
-    [ForeignKey(nameof(ContabilHistoricoDomain))] 
+    [ForeignKey("ContabilHistoricoDomain")] 
     public int? CodigoHistoricoDespesa { get; set; }
 
     /// <summary>
@@ -661,7 +661,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoMunicipioServico
     /// </summary>
     [Column("CD_MUNICIPIO_SERVICO")]
-    [ForeignKey(nameof(EnderecoCidadeDomain))] 
+    [ForeignKey(nameof(Api.Empresarial.Domain.Enderecos.EnderecoCidadeDomain))] 
     public int? CodigoMunicipioServico { get; set; }
 
     /// <summary>
@@ -975,7 +975,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoTipoGarantia
     /// </summary>
     [Column("CD_TIPO_GARANTIA")]
-    [ForeignKey(nameof(MateriaiTipoGarantiaDomain))] 
+    [ForeignKey("MateriaiTipoGarantiaDomain")] 
     public int? CodigoTipoGarantia { get; set; }
 
     /// <summary>
@@ -1073,14 +1073,14 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoUnidadeIndice
     /// </summary>
     [Column("CD_UNIDADE_INDICE")]
-    [ForeignKey(nameof(MateriaiUnidadeDomain))] 
+    [ForeignKey("MateriaiUnidadeDomain")] 
     public int? CodigoUnidadeIndice { get; set; }
 
     /// <summary>
     /// Property CodigoEntidadePropriedade
     /// </summary>
     [Column("CD_ENTIDADE_PROPRIEDADE")]
-    [ForeignKey(nameof(EntidadeDomain))] 
+    [ForeignKey(nameof(Api.Empresarial.Domain.Entidade.EntidadeDomain))] 
     public int? CodigoEntidadePropriedade { get; set; }
 
     /// <summary>
@@ -1323,7 +1323,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoClassificacaoItem
     /// </summary>
     [Column("CD_CLASSIFICACAO_ITEM")]
-    [ForeignKey(nameof(MateriaiClassificacaoItemDomain))] 
+    [ForeignKey("MateriaiClassificacaoItemDomain")] 
     public int? CodigoClassificacaoItem { get; set; }
 
     /// <summary>
@@ -1402,7 +1402,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoTpn
     /// </summary>
     [Column("CD_TPN")]
-    [ForeignKey(nameof(MateriaiNcmTpnDomain))] 
+    [ForeignKey("MateriaiNcmTpnDomain")] 
     public int? CodigoTpn { get; set; }
 
     /// <summary>
@@ -1458,7 +1458,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// Property CodigoCalibre
     /// </summary>
     [Column("CD_CALIBRE")]
-    [ForeignKey(nameof(CalibreArmamentoDomain))] 
+    [ForeignKey("CalibreArmamentoDomain")] 
     public int? CodigoCalibre { get; set; }
 
     /// <summary>
@@ -1497,7 +1497,7 @@ public class MaterialDomain : Domain.Interfaces.IDomain
     /// </summary>
     [Column("CD_TIPO_ITEM")]
     [MaxLength(5)]
-    [ForeignKey(nameof(MateriaiTipoItemDomain))] 
+    [ForeignKey("MateriaiTipoItemDomain")] 
     public string CodigoTipoItem { get; set; } = string.Empty;
 
     /// <summary>

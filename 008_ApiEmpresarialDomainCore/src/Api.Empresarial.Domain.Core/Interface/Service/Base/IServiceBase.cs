@@ -1,7 +1,6 @@
 using Api.Empresarial.Application.Dto;
 using Api.Empresarial.Domain.Business.ValidateData;
 using System.Linq.Expressions;
-using Api.Empresarial.Application.Dtos;
 
 namespace Api.Empresarial.Domain.Core.Interface.Service.Base;
 
