@@ -171,7 +171,7 @@ public class NotaCompraRetidoDto : IDto
     /// <summary>
     /// A finalidade da retenção de PIS, COFINS e CSLL associada ao documento retido.
     /// </summary>
-    public FinalidadeRetencaoPisCofinsCssl FinalidadeRetencaoPisCofinsCssl { get; set; } = FinalidadeRetencaoPisCofinsCssl.EMPRESA_E_FORNECEDOR;
+    public FinalidadeRetencaoPisCofinsCssl FinalidadeRetencaoPisCofinsCssl { get; set; } = FinalidadeRetencaoPisCofinsCssl.CalcularImpostos;
 
     /// <summary>
     /// A data de cadastro do documento retido.
