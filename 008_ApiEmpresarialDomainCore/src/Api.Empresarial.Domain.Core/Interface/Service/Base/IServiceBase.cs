@@ -17,7 +17,7 @@ public interface IServiceBase<Domain, Dto>
     Task<NotificationHandleSingle<Dto>> Alter(NotificationHandleSingle<Dto> notifications, int id, Dto dto);
     Task<NotificationHandleSingle<Dto>> Delete(NotificationHandleSingle<Dto> notifications, int id);
     Task<NotificationHandleSingle<Dto>> AlterPartial(NotificationHandleSingle<Dto> notifications, int id, PartialDto[] partialDto);
-    Task<NotificationHandleSingle<Dto>> ValidarLancamento(Dto dto, NotificationHandleSingle<Dto> notifications, HttpMethod metodoHttp, int id);
+    Task<NotificationHandleSingle<Dto>> ValidarLancamento(Dto dto, NotificationHandleSingle<Dto> notifications, HttpMethod method, int id = 0);
     Task<Dto> AplicarRegrasNegocioAntesInsercao(Dto dto);
     Task<Dto> AplicarRegrasNegocioAposInsercao(Dto dto);
 }

@@ -1,6 +1,6 @@
 using Api.Empresarial.Domain.Business.Enumeradores;
 
-namespace Api.Empresarial.Domain.Interfaces
+namespace Api.Empresarial.Domain.Impostos
 {
     /// <summary>
     /// Dados do item do lançamento utilizados no cálculo dos impostos
