@@ -1,0 +1,20 @@
+// Stand-in de SQL Server: substitui UseSqlServer do provedor Microsoft.EntityFrameworkCore.SqlServer,
+// configurando o provedor SQLite e os interceptadores que fazem o papel do servidor
+// (criação do esquema, visões SEL_*, procedimentos SP_* e o T-SQL que o código envia).
+using Microsoft.Data.Sqlite;
+using SqlServer.StandIn;
+
+namespace Microsoft.EntityFrameworkCore
+{
+    public static class SqlServerDbContextOptionsExtensions
+    {
+        public static DbContextOptionsBuilder UseSqlServer(this DbContextOptionsBuilder optionsBuilder, string? connectionString)
+            => optionsBuilder
+                .UseSqlite(connectionString ?? throw new ArgumentNullException(nameof(connectionString)))
+                .AddInterceptors(InterceptadorConexao.Instancia, InterceptadorComando.Instancia);
+
+        public static DbContextOptionsBuilder<TContext> UseSqlServer<TContext>(this DbContextOptionsBuilder<TContext> optionsBuilder, string? connectionString)
+            where TContext : DbContext
+            => (DbContextOptionsBuilder<TContext>)UseSqlServer((DbContextOptionsBuilder)optionsBuilder, connectionString);
+    }
+}
