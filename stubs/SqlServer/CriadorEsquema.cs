@@ -98,8 +98,15 @@ namespace SqlServer.StandIn
             foreach (ITable visao in visoesFaltando)
             {
                 string? sql = MontarVisao(visao, relacional);
-                if (sql != null)
-                    Executar(conexao, transacao, sql);
+                try
+                {
+                    if (sql != null)
+                        Executar(conexao, transacao, sql);
+                }
+                catch (DbException e)
+                {
+                    throw new InvalidOperationException($"Stand-in de SQL Server: a visão {visao.Name} (Views/{visao.Name}.sql) não pôde ser criada: {e.Message}", e);
+                }
             }
 
             transacao.Commit();

@@ -1,5 +1,6 @@
 using Microsoft.AspNetCore.Authentication;
 using Microsoft.AspNetCore.Authentication.JwtBearer;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.IdentityModel.Tokens;
@@ -14,6 +15,7 @@ namespace Api.Empresarial.Infrastructure.Configure
             services.AddAuthentication(x => CreateAuthenticationOptions(x)).AddJwtBearer(x => CreateJwtConfigureOptions(x, configuration));
 
             services.AddAuthorization();
+            services.AddSingleton<IAuthorizationPolicyProvider, BearerAuthorizationPolicyProvider>();
         }
 
         private static void CreateAuthenticationOptions(AuthenticationOptions options)

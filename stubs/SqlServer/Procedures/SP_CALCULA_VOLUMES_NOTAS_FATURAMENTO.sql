@@ -1,0 +1,24 @@
+-- Stand-in de SQL Server: procedimento SP_CALCULA_VOLUMES_NOTAS_FATURAMENTO(@CD_LANCAMENTO, @CD_EMPRESA) do banco do ERP, em SQLite.
+-- Só quando a empresa calcula volumes automaticamente (TBL_EMPRESAS.X_CAL_VOL_AUTOMATICO):
+-- cada item recebe os volumes (quantidade x índice de volume do material, 1 se não houver); a nota
+-- recebe a soma dos volumes (NR_QUANTIDADE), os pesos bruto e líquido (quantidade x pesos do material)
+-- e, se não tiver, a espécie dos volumes da empresa (DS_ESPECIE_NF).
+UPDATE TBL_NOTAS_FATURAMENTO_ITENS AS i SET
+    NR_VOLUMES_CALCULADOS = ROUND(i.NR_QUANTIDADE * COALESCE(
+        (SELECT NULLIF(CAST(m.NR_INDICE_VOLUME AS REAL), 0) FROM TBL_MATERIAIS AS m WHERE m.CD_MATERIAL = i.CD_MATERIAL), 1), 6)
+WHERE i.CD_LANCAMENTO = @CD_LANCAMENTO
+  AND EXISTS (SELECT 1 FROM TBL_EMPRESAS WHERE CD_EMPRESA = @CD_EMPRESA AND X_CAL_VOL_AUTOMATICO);
+
+UPDATE TBL_NOTAS_FATURAMENTO AS n SET
+    NR_QUANTIDADE = v.volumes,
+    NR_PESO_BRUTO = v.peso_bruto,
+    NR_PESO_LIQUIDO = v.peso_liquido,
+    DS_ESPECIE = COALESCE(NULLIF(n.DS_ESPECIE, ''), e.DS_ESPECIE_NF)
+FROM (
+    SELECT ROUND(TOTAL(i.NR_VOLUMES_CALCULADOS), 6) AS volumes,
+           ROUND(TOTAL(i.NR_QUANTIDADE * m.NR_PESO_BRUTO), 6) AS peso_bruto,
+           ROUND(TOTAL(i.NR_QUANTIDADE * m.NR_PESO_LIQUIDO), 6) AS peso_liquido
+    FROM TBL_NOTAS_FATURAMENTO_ITENS AS i LEFT JOIN TBL_MATERIAIS AS m ON m.CD_MATERIAL = i.CD_MATERIAL
+    WHERE i.CD_LANCAMENTO = @CD_LANCAMENTO) AS v,
+    TBL_EMPRESAS AS e
+WHERE n.CD_LANCAMENTO = @CD_LANCAMENTO AND e.CD_EMPRESA = @CD_EMPRESA AND e.X_CAL_VOL_AUTOMATICO;

@@ -1,0 +1,23 @@
+-- Stand-in de SQL Server: procedimento SP_CALCULA_VOLUMES_ORCAMENTOS(@CD_ORCAMENTO) do banco do ERP, em SQLite.
+-- Só quando a empresa do orçamento calcula volumes automaticamente (TBL_EMPRESAS.X_CAL_VOL_AUTOMATICO):
+-- cada item recebe os volumes (quantidade x índice de volume do material, 1 se não houver); o cabeçalho
+-- recebe a soma dos volumes (NR_QUANTIDADE) e os pesos bruto e líquido (quantidade x pesos do material).
+UPDATE TBL_ORCAMENTOS_ITENS AS i SET
+    NR_VOLUMES_CALCULADOS = ROUND(i.NR_QUANTIDADE * COALESCE(
+        (SELECT NULLIF(CAST(m.NR_INDICE_VOLUME AS REAL), 0) FROM TBL_MATERIAIS AS m WHERE m.CD_MATERIAL = i.CD_MATERIAL), 1), 6)
+WHERE i.CD_ORCAMENTO = @CD_ORCAMENTO
+  AND EXISTS (SELECT 1 FROM TBL_ORCAMENTOS AS o JOIN TBL_EMPRESAS AS e ON e.CD_EMPRESA = o.CD_EMPRESA
+              WHERE o.CD_ORCAMENTO = @CD_ORCAMENTO AND e.X_CAL_VOL_AUTOMATICO);
+
+UPDATE TBL_ORCAMENTOS AS o SET
+    NR_QUANTIDADE = v.volumes,
+    NR_PESO_BRUTO = v.peso_bruto,
+    NR_PESO_LIQUIDO = v.peso_liquido
+FROM (
+    SELECT ROUND(TOTAL(i.NR_VOLUMES_CALCULADOS), 6) AS volumes,
+           ROUND(TOTAL(i.NR_QUANTIDADE * m.NR_PESO_BRUTO), 6) AS peso_bruto,
+           ROUND(TOTAL(i.NR_QUANTIDADE * m.NR_PESO_LIQUIDO), 6) AS peso_liquido
+    FROM TBL_ORCAMENTOS_ITENS AS i LEFT JOIN TBL_MATERIAIS AS m ON m.CD_MATERIAL = i.CD_MATERIAL
+    WHERE i.CD_ORCAMENTO = @CD_ORCAMENTO) AS v
+WHERE o.CD_ORCAMENTO = @CD_ORCAMENTO
+  AND EXISTS (SELECT 1 FROM TBL_EMPRESAS AS e WHERE e.CD_EMPRESA = o.CD_EMPRESA AND e.X_CAL_VOL_AUTOMATICO);
