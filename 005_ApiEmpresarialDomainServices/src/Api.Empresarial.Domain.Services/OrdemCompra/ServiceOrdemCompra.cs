@@ -38,7 +38,7 @@ namespace Api.Empresarial.Domain.Services.OrdemCompra
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem Fiscal não encontrada."));
                     notifications.DefinitionStatusCode(204);
                 }
-                else if (ordemCompraDomain.CodigoStatus == StatusLancamento.Faturada)
+                else if (ordemCompraDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível alterar ordem de compra. Ordem de compra encontra-se faturada."));
                     notifications.DefinitionStatusCode(409);

@@ -76,7 +76,7 @@ namespace Api.Empresarial.Domain.Services.OrdemCompra
                 {
                     var dados = ObterDadosImpostos(retornoDto, ordemCompra);
                     await _impostosService.CalcularImpostosOrdemCompraItem(dados);
-                    await _repositoryOrdemCompraItem.Registros.ExecuteProcedureAsync("SP_TOTAL_COMPRAS_ORDEM_COMPRA", new SqlParameter("@CD_ORDEM_COMPRA", retornoDto.Codigo));
+                    await _repositoryOrdemCompraItem.Registros.ExecuteProcedureAsync("SP_TOTAL_COMPRAS_ORDEM_COMPRA", new SqlParameter("@CD_ORDEM_COMPRA", retornoDto.CodigoLancamento));
 
                     return _mapper.Map<OrdemCompraItemDto>((await _repositoryOrdemCompraItem.Registros.GetNoTracking(x => x.Codigo == retornoDto.Codigo)).FirstOrDefault());
                 }
@@ -89,7 +89,8 @@ namespace Api.Empresarial.Domain.Services.OrdemCompra
         {
             IDadosCalculoImposto dados = new DadosCalculoImposto<OrdemCompraItemDomain>
             {
-                CodigoLancamento = retornoDto.Codigo,
+                CodigoLancamento = retornoDto.CodigoLancamento,
+                CodigoItem = retornoDto.CodigoItem,
                 CodigoMaterial = retornoDto.CodigoMaterial,
                 CodigoNatureza = retornoDto.CodigoCme.GetValueOrDefault(),
                 CodigoEmpresa = ordemCompra.CodigoEmpresa,

@@ -38,7 +38,7 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem de Produção não encontrada."));
                     notifications.DefinitionStatusCode(204);
                 }
-                else if (ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturada)
+                else if (ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível alterar a ordem. Ordem encontra-se faturada."));
                     notifications.DefinitionStatusCode(409);
@@ -79,7 +79,7 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
                     return notifications;
                 }
 
-                if (ordemProducaoDomain != null && ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturada)
+                if (ordemProducaoDomain != null && ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.DefinitionStatusCode(409);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar ordem. Ordem produção faturada"));
@@ -119,7 +119,7 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
                     return notifications;
                 }
 
-                if (ordemProducaoDomain != null && ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturada)
+                if (ordemProducaoDomain != null && ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.DefinitionStatusCode(409);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar a ordem de produção. Ordem de produção encontra-se faturada"));

@@ -2,6 +2,8 @@ using Api.Empresarial.Application.Dto.NotasFiscais.NotaVenda;
 using Api.Empresarial.Domain.Business.Enumeradores;
 using Api.Empresarial.Domain.Business.ValidateData;
 using Api.Empresarial.Domain.Core.Interface.Repository;
+using Api.Empresarial.Domain.Core.Interface.Service.Impostos;
+using Api.Empresarial.Domain.Impostos;
 using Api.Empresarial.Domain.Core.Interface.Service.NotasFiscais.NotaVenda;
 using Api.Empresarial.Domain.NotasFiscais.NotaVenda;
 using Api.Empresarial.Domain.Services.Base;
@@ -15,12 +17,38 @@ namespace Api.Empresarial.Domain.Services.NotasFiscais.NotaVenda
     {
         private readonly IUnitOfWork<NotaVendaDomain> _repositoryNotaVenda;
         private readonly IUnitOfWork<NotaVendaItemDomain> _repositoryNotaVendaItem;
+        private readonly IImpostosService _serviceImposto;
         public ServiceNotaVendaItem(IConfiguration configuration, IMapper mapper, IUnitOfWork<NotaVendaItemDomain> unitOfWork,
-                                    IUnitOfWork<NotaVendaDomain> unitOfWorkNotaVenda)
+                                    IUnitOfWork<NotaVendaDomain> unitOfWorkNotaVenda, IImpostosService serviceImposto)
             : base(configuration, mapper, unitOfWork)
         {
             _repositoryNotaVenda = unitOfWorkNotaVenda;
             _repositoryNotaVendaItem = unitOfWork;
+            _serviceImposto = serviceImposto;
+        }
+
+        /// <summary>
+        /// Calcula os impostos do item inserido/alterado (origem Nota de Venda).
+        /// </summary>
+        public async override Task<NotaVendaItemDto> AplicarRegrasNegocioAposInsercao(NotaVendaItemDto dto)
+        {
+            var notaVenda = dto is null ? null : await _repositoryNotaVenda.Registros.GetNoTracking(dto.CodigoLancamento);
+            if (notaVenda is null)
+                return dto;
+
+            await _serviceImposto.CalcularImpostos(new DadosCalculoImposto<NotaVendaItemDomain>
+            {
+                CodigoLancamento = dto.CodigoLancamento,
+                CodigoItem = dto.CodigoItem,
+                CodigoMaterial = dto.CodigoMaterial,
+                CodigoNatureza = dto.CodigoCme,
+                CodigoEmpresa = notaVenda.CodigoEmpresa,
+                CodigoFilial = notaVenda.CodigoFilial,
+                CodigoCliente = notaVenda.CodigoCliente
+            });
+
+            var item = _repositoryNotaVendaItem.Registros.GetAllNoTracking(x => x.CodigoLancamento == dto.CodigoLancamento && x.CodigoItem == dto.CodigoItem).FirstOrDefault();
+            return item is null ? dto : _mapper.Map<NotaVendaItemDto>(item);
         }
 
         public async override Task<NotificationHandleSingle<NotaVendaItemDto>> ValidarLancamento(NotaVendaItemDto notaVendaItemDto, NotificationHandleSingle<NotaVendaItemDto> notifications, HttpMethod metodoHttp, int id)

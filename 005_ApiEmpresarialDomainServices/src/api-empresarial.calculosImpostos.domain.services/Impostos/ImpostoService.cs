@@ -871,7 +871,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
         private async Task AtualizarImpostosOrdemCompraItem(IDadosCalculoImposto itemImposto)
         {
-            OrdemCompraItemDomain ordemCompraItem = (await this._repositorioOrdemCompraItem.Registros.GetNoTracking(x => x.Codigo == itemImposto.CodigoLancamento)).FirstOrDefault();
+            OrdemCompraItemDomain ordemCompraItem = this._repositorioOrdemCompraItem.Registros.GetAll(x => x.CodigoLancamento == itemImposto.CodigoLancamento && x.CodigoItem == itemImposto.CodigoItem).FirstOrDefault();
 
             ordemCompraItem.AliquotaIpi = itemImposto.AliquotaIpi;
             ordemCompraItem.ValorBaseIpi = itemImposto.ValorBaseIpi;

@@ -19,6 +19,10 @@ namespace Api.Empresarial.Domain.Business.Enumeradores
         /// </summary>
         Calculado,
         /// <summary>
+        /// 3 - Calculando os impostos dos itens
+        /// </summary>
+        CalculandoImpostosItens,
+        /// <summary>
         /// 9 - Erro
         /// </summary>
         Erro = 9

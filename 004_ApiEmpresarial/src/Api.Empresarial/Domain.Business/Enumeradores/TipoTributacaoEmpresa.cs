@@ -22,5 +22,15 @@ namespace Api.Empresarial.Domain.Business.Enumeradores
         /// </summary>
         Presumido = 2,
 
+        /// <summary>
+        /// <para>Isento</para>
+        /// </summary>
+        ISENTO = 3,
+
+        /// <summary>
+        /// <para>Imune</para>
+        /// </summary>
+        IMUNE = 4,
+
     }
 }

@@ -54,7 +54,7 @@ namespace Api.Empresarial.Domain.Services.Pedido
                         new Notification("ValidarRegrasNegocio", "P_edido não encontrada."));
                     notifications.DefinitionStatusCode(204);
                 }
-                else if (pedidoDomain.CodigoStatus == StatusLancamento.Faturada)
+                else if (pedidoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(
                         new Notification("ValidarRegrasNegocio", "Não é possível alterar pedido. Pedido encontra-se faturada."));

@@ -42,7 +42,7 @@ namespace Api.Empresarial.Domain.Services.Pedido
                         new Notification("ValidarRegrasNegocio", "Pedido não encontrado."));
                     notifications.DefinitionStatusCode(204);
                 }
-                else if (pedidoDomain.CodigoStatus == StatusLancamento.Faturada)
+                else if (pedidoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(
                         new Notification("ValidarRegrasNegocio", "Não é possível alterar pedido. Pedido encontra-se faturada."));

@@ -214,7 +214,7 @@ namespace Api.Empresarial.Domain.Services.Pedido
                         new Notification("ValidarRegrasNegocio", "Pedido não encontrado."));
                     notifications.DefinitionStatusCode(204);
                 }
-                else if(pedido.CodigoStatus == StatusLancamento.Faturada)
+                else if(pedido.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(
                         new Notification("ValidarRegrasNegocio", "Não é possível alterar pedido. Pedido encontra-se faturada."));
