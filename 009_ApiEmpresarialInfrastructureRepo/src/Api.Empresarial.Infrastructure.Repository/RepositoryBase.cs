@@ -47,9 +47,9 @@ namespace Api.Empresarial.Infrastructure.Repository
             return _contexto.Set<T>().Where(predicate).CountAsync();
         }
 
-        public virtual Task<int> GetMax(Expression<Func<T, int>> selector)
+        public virtual async Task<int> GetMax(Expression<Func<T, int>> selector)
         {
-            return _contexto.Set<T>().MaxAsync(selector);
+            return await _contexto.Set<T>().Select(selector).MaxAsync(x => (int?)x) ?? 0;
         }
         
         public virtual IQueryable<T> GetPaged(int currentPage, int quantityPage, Expression<Func<T, bool>>? predicate = null)

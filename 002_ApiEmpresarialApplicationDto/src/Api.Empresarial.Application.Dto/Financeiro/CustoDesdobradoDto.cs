@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations;
 namespace Api.Empresarial.Application.Dto.Financeiro;
 public class CustoDesdobradoDto : IDto
 {
-    [Key]
     [Required]
     public int Codigo { get; set; }
     [Required]
