@@ -55,7 +55,7 @@ public class CadastrosTests(ApiFixture api)
 
         var r = await c.Post("/Entidade", Entidade("123", cep: "01310100", ie: "ABC", rg: "RG"));
 
-        Assert.Equal(HttpStatusCode.BadRequest, r.Status);
+        Assert.Equal(HttpStatusCode.Conflict, r.Status);
         Assert.Contains("Número do CPF/CNPJ inválido", r.Mensagens);
         Assert.Contains("Número do CEP inválido", r.Mensagens);
         Assert.Contains("Número da IE inválido", r.Mensagens);
@@ -67,7 +67,7 @@ public class CadastrosTests(ApiFixture api)
         // PATCH passes through the same rules.
         var id = await c.Criar("/Entidade", Entidade(Cpf()));
         var patch = await c.Patch($"/Entidade/{id}", "NumeroCep", "0131");
-        Assert.Equal(HttpStatusCode.BadRequest, patch.Status);
+        Assert.Equal(HttpStatusCode.Conflict, patch.Status);
         Assert.Contains("Número do CEP inválido", patch.Mensagens);
     }
 
@@ -79,7 +79,7 @@ public class CadastrosTests(ApiFixture api)
         var id = await c.Criar("/Entidade", Entidade(cpf));
 
         var duplicada = await c.Post("/Entidade", Entidade(cpf));
-        Assert.Equal(HttpStatusCode.BadRequest, duplicada.Status);
+        Assert.Equal(HttpStatusCode.Conflict, duplicada.Status);
         Assert.Contains("Já existe cliente cadastrado com esse CPF/CNPJ", duplicada.Mensagens);
 
         // The rule guards only the POST: the same record is altered with its own CPF.

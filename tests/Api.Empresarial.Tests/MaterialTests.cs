@@ -43,15 +43,15 @@ public class MaterialTests(ApiFixture api)
         foreach (var tipo in new[] { "0A", "1", "123" })
         {
             var r = await c.Post("/Material", Material(tipo));
-            Assert.True(r.Status == HttpStatusCode.BadRequest, $"{tipo}: {(int)r.Status}");
+            Assert.True(r.Status == HttpStatusCode.Conflict, $"{tipo}: {(int)r.Status}");
             Assert.Contains("CodigoTipoItem inválido", r.Mensagens);
         }
 
         var id = await c.Criar("/Material", Material("04"));
         var put = await c.Put($"/Material/{id}", Material("4"));
-        Assert.Equal(HttpStatusCode.BadRequest, put.Status);
+        Assert.Equal(HttpStatusCode.Conflict, put.Status);
         var patch = await c.Patch($"/Material/{id}", "CodigoTipoItem", "x9");
-        Assert.Equal(HttpStatusCode.BadRequest, patch.Status);
+        Assert.Equal(HttpStatusCode.Conflict, patch.Status);
         Assert.Contains("CodigoTipoItem inválido", patch.Mensagens);
     }
 

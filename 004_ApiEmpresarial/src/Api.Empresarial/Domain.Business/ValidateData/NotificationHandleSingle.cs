@@ -43,13 +43,13 @@ namespace Api.Empresarial.Domain.Business.ValidateData
         public void AddNotificationObjeto(T objeto) => Results = objeto;
 
         /// <summary>
-        /// Define o status code
+        /// Define o status code (o status code de uma regra que recusou a requisição é mantido)
         /// </summary>
-        public void DefinitionStatusCode(int statusCode) => StatusCode = statusCode;
+        public void DefinitionStatusCode(int statusCode) => StatusCode = ContainError && StatusCode != 0 ? StatusCode : statusCode;
 
         /// <summary>
         /// Define o status code
         /// </summary>
-        public void DefinitionStatusCode(StatusCodesRetorno statusCode) => StatusCode = (int)statusCode;
+        public void DefinitionStatusCode(StatusCodesRetorno statusCode) => DefinitionStatusCode((int)statusCode);
     }
 }
