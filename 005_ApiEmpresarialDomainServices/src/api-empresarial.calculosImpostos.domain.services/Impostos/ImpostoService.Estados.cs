@@ -11,11 +11,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
         /// <param name="codigoFilial"></param>
         private int ObterEstadoFilialFcp(int codigoFilial)
         {
-            return (from f in this._repositorioEmpresaFilial.Registros.GetAll()
-                    join e in this._repositorioEntidade.Registros.GetAll() on f.CodigoEntidade equals e.Codigo
-                    join c in this._repositorioCidade.Registros.GetAll() on e.CodigoCidade equals c.Codigo
-                    where f.Codigo == codigoFilial
-                    select c.CodigoEstado).FirstOrDefault();
+            return this.ObterCidadeFilial(codigoFilial)?.CodigoEstado ?? 0;
         }
 
         /// <summary>
