@@ -1,8 +1,6 @@
 // Stand-in de SQL Server: substitui, de Microsoft.Data.SqlClient, os membros que o código chama
 // (SqlConnection, SqlCommand, SqlParameter), entregando o trabalho ao SQLite (Microsoft.Data.Sqlite).
 // A cadeia de conexão é a de um arquivo SQLite (ex.: "Data Source=/tmp/x.db").
-using System.Data;
-using System.Data.Common;
 using Microsoft.Data.Sqlite;
 using SqlServer.StandIn;
 
@@ -24,31 +22,13 @@ namespace Microsoft.Data.SqlClient
     }
 
     // Traduz o T-SQL que o código envia (DELETE TOP, EXEC, [colchetes]) antes de executar.
-    // ExecuteNonQueryAsync/ExecuteScalarAsync (de DbCommand) chamam as versões síncronas.
+    // ExecuteNonQueryAsync (de DbCommand) chama a versão síncrona.
     public class SqlCommand : SqliteCommand
     {
         public override int ExecuteNonQuery()
         {
             Traduzir();
             return base.ExecuteNonQuery();
-        }
-
-        public override object? ExecuteScalar()
-        {
-            Traduzir();
-            return base.ExecuteScalar();
-        }
-
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
-        {
-            Traduzir();
-            return base.ExecuteDbDataReader(behavior);
-        }
-
-        public override Task<SqliteDataReader> ExecuteReaderAsync(CommandBehavior behavior, CancellationToken cancellationToken)
-        {
-            Traduzir();
-            return base.ExecuteReaderAsync(behavior, cancellationToken);
         }
 
         private void Traduzir() => CommandText = TraducaoTSql.Traduzir(CommandText);

@@ -14,9 +14,5 @@ namespace Microsoft.EntityFrameworkCore
                 .UseSqlite(connectionString ?? throw new ArgumentNullException(nameof(connectionString)))
                 .AddInterceptors(InterceptadorConexao.Instancia, InterceptadorComando.Instancia)
                 .ReplaceService<IMethodCallTranslatorProvider, TradutoresSqlServer>();
-
-        public static DbContextOptionsBuilder<TContext> UseSqlServer<TContext>(this DbContextOptionsBuilder<TContext> optionsBuilder, string? connectionString)
-            where TContext : DbContext
-            => (DbContextOptionsBuilder<TContext>)UseSqlServer((DbContextOptionsBuilder)optionsBuilder, connectionString);
     }
 }
