@@ -52,11 +52,12 @@ public class ConsultaTests(ApiFixture api)
         NumeroIe = "ISENTO", CodigoFilial = Filial, CodigoUsuario = 1, CodigoUsuarioAt = 1
     };
 
-    private static object MaterialBody(string descricao, string identificacao, int? fornecedor = null) => new
+    private static object MaterialBody(string descricao, string identificacao, int? fornecedor = null, decimal pesoBruto = 0, decimal pesoLiquido = 0) => new
     {
         CodigoUnidade = 1, CodigoSubgrupo = 1, CodigoTipoItem = "00", CodigoUsuario = 1, CodigoUsuarioAt = 1,
         DescricaoMaterial = descricao, DescricaoMaterialNf = descricao, CodigoGenero = "00", CodigoNcm = "12345678",
-        NumeroSittributariaEcf = "T", CodigoIdentificacao = identificacao, CodigoFornecedor = fornecedor
+        NumeroSittributariaEcf = "T", CodigoIdentificacao = identificacao, CodigoFornecedor = fornecedor,
+        NumeroPesoBruto = pesoBruto, NumeroPesoLiquido = pesoLiquido
     };
 
     private static object NotaCompraBody(int fornecedor, string documento, DateTime emissao) => new
@@ -133,13 +134,22 @@ public class ConsultaTests(ApiFixture api)
             DescricaoMaterial = "Arruela Lisa Estoque", DescricaoCme = "Compra", NumeroQuantidade = 4m, ValorUnitario = 12.5m,
             ValorTotal = 50m
         });
+        // A confirmed pedido of 3 on this class's filial: its open quantity shows on that filial's row only.
+        api.Inserir(new EmpresaFilialDomain { CodigoEmpresa = Empresa, DescricaoFilial = "Outra Filial Consulta" });
+        var pedido = await c.Criar("/Pedido", PedidoBody(fornecedor, new DateTime(2024, 3, 6)));
+        await c.Criar("/PedidoItem", new
+        {
+            CodigoLancamento = pedido, CodigoMaterial = material, CodigoVendedor = 1, NumeroQuantidade = 3m, ValorUnitario = 1m,
+            ValorTotal = 3m, DescricaoMaterial = "Arruela Lisa Estoque", DescricaoUnidade = "UN", CodigoUsuario = 1, CodigoUsuarioAt = 1
+        });
 
         var r = await c.Get($"/ConsultaEstoque?codigoMaterial={material}");
         Assert.True(r.Status == HttpStatusCode.OK, r.Mensagens);
         var linhas = r.Registros.EnumerateArray().ToList();
-        Assert.NotEmpty(linhas);
+        Assert.Contains(linhas, l => l.GetProperty("codigoFilial").GetInt32() != Filial);
         Assert.All(linhas, l => Assert.Equal(material, l.GetProperty("codigo").GetInt32()));
         Assert.All(linhas, l => Assert.Equal(12.5m, l.GetProperty("valorUltimaCompra").GetDecimal()));
+        Assert.All(linhas, l => Assert.Equal(l.GetProperty("codigoFilial").GetInt32() == Filial ? 3m : 0m, l.GetProperty("numeroQuantidadePedidos").GetDecimal()));
 
         var porIdentificacao = await c.Get("/ConsultaEstoque?codigoIdentificacao=ale-8403&descricaoMaterial=ARRUELA");
         Assert.True(porIdentificacao.Status == HttpStatusCode.OK, porIdentificacao.Mensagens);
@@ -218,7 +228,7 @@ public class ConsultaTests(ApiFixture api)
     {
         var c = Cliente();
         var fornecedor = await c.Criar("/Entidade", EntidadeBody("Fornecedor Item Consulta", "84.007.001/0001-01"));
-        var material = await c.Criar("/Material", MaterialBody("Porca Borboleta Item", "PBI-8407"));
+        var material = await c.Criar("/Material", MaterialBody("Porca Borboleta Item", "PBI-8407", pesoBruto: 0.25m, pesoLiquido: 0.2m));
         var natureza = await c.Criar("/Natureza", new
         {
             DescricaoSittributaria = "000", CodigoTransacao = 1, CodigoCfopContribuinte = 1102,
@@ -237,6 +247,8 @@ public class ConsultaTests(ApiFixture api)
         Assert.Equal("Compra Item Consulta", item.GetProperty("descricaoCme").GetString());
         Assert.Equal("Fornecedor Item Consulta", item.GetProperty("descricaoFornecedor").GetString());
         Assert.Equal("840701", item.GetProperty("numeroDocumento").GetString());
+        // The weights sit among the material's columns: the material's, not the note's (which has none).
+        Assert.Equal((0.25m, 0.2m), (item.GetProperty("numeroPesoBruto").GetDecimal(), item.GetProperty("numeroPesoLiquido").GetDecimal()));
 
         await Nenhuma(c, $"/ConsultaNotaCompraItem?codigoNotaCompra={nota}&codigoNatureza={natureza + 1000}");
     }

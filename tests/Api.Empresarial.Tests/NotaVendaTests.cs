@@ -115,7 +115,8 @@ public class NotaVendaTests(ApiFixture api)
         Assert.Equal((2m, 1m, 2m, 2m), (item.GetProperty("aliquotaFcpSt").GetDecimal(), item.GetProperty("valorFcpSt").GetDecimal(),
                                         item.GetProperty("aliquotaFcp").GetDecimal(), item.GetProperty("valorFcpIcms").GetDecimal()));
         item = (await c.Get($"{Rota}Item/{semSt}")).Results;
-        Assert.Equal((0m, 0.8m), (item.GetProperty("valorFcpSt").GetDecimal(), item.GetProperty("valorFcpIcms").GetDecimal()));
+        Assert.Equal((0m, 0.8m, 1.5m), (item.GetProperty("valorFcpSt").GetDecimal(), item.GetProperty("valorFcpIcms").GetDecimal(),
+                                        item.GetProperty("numeroVolumesCalculados").GetDecimal()));
 
         // Total = produtos + frete + IPI + ICMS ST + FCP ST; volumes = quantidade x índice de volume do material (2 x 0,5 + 3 x 0,5).
         var cabecalho = (await c.Get($"{Rota}/{nota}")).Results;

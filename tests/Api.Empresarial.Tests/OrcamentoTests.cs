@@ -7,9 +7,9 @@ namespace Api.Empresarial.Tests;
 [Collection(nameof(ApiCollection))]
 public class OrcamentoTests(ApiFixture api)
 {
-    private static object Orcamento(int status = 1, int entidade = 1, int filial = 1) => new
+    private static object Orcamento(int status = 1, int entidade = 1, int filial = 1, int empresa = 1) => new
     {
-        CodigoEmpresa = 1, CodigoFilial = filial, CodigoStatus = status, CodigoStatusSituacao = 1, CodigoFormaPagamento = 1,
+        CodigoEmpresa = empresa, CodigoFilial = filial, CodigoStatus = status, CodigoStatusSituacao = 1, CodigoFormaPagamento = 1,
         CodigoCarteira = 1, CodigoFrete = 0, CodigoVendedor = 1, CodigoEntidade = entidade, CodigoPrazoEntrega = 1,
         DataEntrega = new DateTime(2026, 5, 11), DataEmissao = new DateTime(2026, 5, 4),
         DescricaoImpostos = "Inclusos", DescricaoValidade = "10 dias", CodigoUsuario = 1, CodigoUsuarioAt = 1
@@ -76,7 +76,7 @@ public class OrcamentoTests(ApiFixture api)
     {
         var cenario = CenarioImpostos.Criar(api);
         var c = api.Cliente();
-        var orcamento = await c.Criar("/Orcamento", Orcamento(entidade: cenario.ClienteMesmoEstado, filial: cenario.Filial));
+        var orcamento = await c.Criar("/Orcamento", Orcamento(entidade: cenario.ClienteMesmoEstado, filial: cenario.Filial, empresa: CenarioImpostos.Empresa));
 
         // Client in the filial's state: FCP of 2% on the ICMS base, FCP ST of 2% on the ST base less that FCP.
         var primeiro = await c.Criar("/OrcamentoItem", Item(orcamento, cenario.Material, cenario.Natureza, 2, 50, baseIcms: 100, baseIcmsSt: 120));
@@ -93,6 +93,8 @@ public class OrcamentoTests(ApiFixture api)
         Assert.Equal(itens.Sum(i => i.ValorFcpSt ?? 0), Valor(cabecalho, "valorFcpSt"));
         Assert.Equal(130.6m, Valor(cabecalho, "valorTotal"));
         Assert.Equal(itens.Sum(i => i.ValorTotal + (i.ValorFcpSt ?? 0)), Valor(cabecalho, "valorTotal"));
+        // Volumes = quantity x the material's volume index (2 x 0.5 and 3 x 0.5).
+        Assert.Equal([1m, 1.5m], itens.OrderBy(i => i.NumeroQuantidade).Select(i => i.NumeroVolumesCalculados));
     }
 
     [Fact]

@@ -37,6 +37,11 @@ public class OrdemCompraTests(ApiFixture api)
         var ordem = await c.Criar("/OrdemCompra", OrdemCompra());
         var final = await c.Crud("/OrdemCompraItem", Item(ordem), "DescricaoObs", "Bitola 3 mm");
         Assert.Equal(ordem, final.GetProperty("codigoOrdemCompra").GetInt32());
+
+        // Without natureza the cost takes the ICMS ST calculated first (20% of 100 + IPI 10, less ICMS 18 = 4),
+        // on the first save as on the later ones: (100 + 10 + 4 - 18 - 1.65 - 7.6) / 4.
+        var criado = (await c.Get($"/OrdemCompraItem/{await c.Criar("/OrdemCompraItem", Item(ordem))}")).Results;
+        Assert.Equal((21.6875m, 21.6875m), (Valor(criado, "valorCusto"), Valor(final, "valorCusto")));
     }
 
     [Fact]

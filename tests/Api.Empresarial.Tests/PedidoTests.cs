@@ -14,12 +14,16 @@ namespace Api.Empresarial.Tests;
 /// Reference rows the tax paths of ImpostoService read (no endpoint writes them), each inserted with a key
 /// the database hands out: the filial's state (AL_ICMS_DENTRO 18, AL_ICMS_FORA 12, FCP 2) and another state
 /// (17, 7, FCP 1), a city in each, a classification that calculates FCP and FCP ST, a client in each state,
-/// the filial (its entity in the first state), a natureza (CME) with situação tributária 10, and a material
-/// that calculates FCP/FCP ST and points at that natureza for in-state and out-of-state sales.
+/// a filial (its entity in the first state) of the company that calculates volumes, a natureza (CME) with situação
+/// tributária 10, and a material that calculates FCP/FCP ST, has a volume index of 0.5 and points at that natureza
+/// for in-state and out-of-state sales.
 /// </summary>
 internal sealed class CenarioImpostos
 {
     public int Filial, ClienteMesmoEstado, ClienteOutroEstado, Natureza, Material;
+
+    // The company has a code of its own, never the 1 that the other tests use.
+    public const int Empresa = 9100;
 
     public static CenarioImpostos Criar(ApiFixture api)
     {
@@ -36,10 +40,12 @@ internal sealed class CenarioImpostos
         var entidadeFilial = new EntidadeDomain { CodigoCidade = cidade.Codigo, NumeroIe = "123" };
         var clienteMesmoEstado = new EntidadeDomain { CodigoCidade = cidade.Codigo, CodigoClassificacao = classificacao.Codigo, NumeroIe = "456" };
         var clienteOutroEstado = new EntidadeDomain { CodigoCidade = outraCidade.Codigo, CodigoClassificacao = classificacao.Codigo, NumeroIe = "789" };
-        var material = new MaterialDomain { BoolCalculaFcp = true, BoolCalculaFcpSt = true, CodigoCmeDuf = natureza.Codigo, CodigoCmeFuf = natureza.Codigo };
+        var material = new MaterialDomain { BoolCalculaFcp = true, BoolCalculaFcpSt = true, NumeroIndiceVolume = 0.5m, CodigoCmeDuf = natureza.Codigo, CodigoCmeFuf = natureza.Codigo };
         api.Inserir(entidadeFilial, clienteMesmoEstado, clienteOutroEstado, material);
+        if (!api.Consultar(c => c.Set<EmpresaDomain>().Any(e => e.Codigo == Empresa)))
+            api.Inserir(new EmpresaDomain { Codigo = Empresa, DescricaoEmpresa = "Empresa dos impostos", DescricaoEspecieNf = "VOLUMES", BoolCalVolAutomatico = true });
 
-        var filial = new EmpresaFilialDomain { CodigoEmpresa = 1, CodigoEntidade = entidadeFilial.Codigo };
+        var filial = new EmpresaFilialDomain { CodigoEmpresa = Empresa, CodigoEntidade = entidadeFilial.Codigo };
         api.Inserir(filial);
 
         // The tax grid lookup (ServiceGradeTributariaItem) reads the system's default configuration.
@@ -60,11 +66,11 @@ internal sealed class CenarioImpostos
 [Collection(nameof(ApiCollection))]
 public class PedidoTests(ApiFixture api)
 {
-    private static object Pedido(int status = 1, int cliente = 1, int filial = 1) => new
+    private static object Pedido(int status = 1, int cliente = 1, int filial = 1, int empresa = 1) => new
     {
         CodigoCarteira = 1, CodigoFormaPagamento = 1, CodigoFrete = 0, CodigoCliente = cliente, CodigoVendedor = 1,
         CodigoStatus = status, DataEmissao = new DateTime(2026, 3, 2), DataEntrega = new DateTime(2026, 3, 9),
-        CodigoEmpresa = 1, CodigoFilial = filial, CodigoUsuario = 1, CodigoUsuarioAt = 1
+        CodigoEmpresa = empresa, CodigoFilial = filial, CodigoUsuario = 1, CodigoUsuarioAt = 1
     };
 
     private static object Item(int pedido, int material = 1, decimal quantidade = 2, decimal unitario = 50, decimal baseIcms = 0, decimal baseIcmsSt = 0) => new
@@ -146,23 +152,25 @@ public class PedidoTests(ApiFixture api)
 
         // Client in the filial's state: the natureza of the material, the state's AL_ICMS_DENTRO,
         // FCP of 2% on the ICMS base, and FCP ST of 2% on the ST base less that FCP.
-        var pedido = await c.Criar("/Pedido", Pedido(cliente: cenario.ClienteMesmoEstado, filial: cenario.Filial));
+        var pedido = await c.Criar("/Pedido", Pedido(cliente: cenario.ClienteMesmoEstado, filial: cenario.Filial, empresa: CenarioImpostos.Empresa));
         var item = (await c.Get($"/PedidoItem/{await c.Criar("/PedidoItem", Item(pedido, cenario.Material, baseIcms: 100, baseIcmsSt: 120))}")).Results;
         Assert.Equal(cenario.Natureza, item.GetProperty("codigoCme").GetInt32());
         Assert.Equal((18m, 2m, 2m, 2m, 0.4m), Impostos(item));
 
         // Client in another state: that state's AL_ICMS_FORA, no FCP (not a final consumer), FCP ST at its 1%.
-        pedido = await c.Criar("/Pedido", Pedido(cliente: cenario.ClienteOutroEstado, filial: cenario.Filial));
+        pedido = await c.Criar("/Pedido", Pedido(cliente: cenario.ClienteOutroEstado, filial: cenario.Filial, empresa: CenarioImpostos.Empresa));
         item = (await c.Get($"/PedidoItem/{await c.Criar("/PedidoItem", Item(pedido, cenario.Material, baseIcms: 100, baseIcmsSt: 120))}")).Results;
         Assert.Equal((7m, 0m, 0m, 1m, 1.2m), Impostos(item));
     }
 
     [Fact]
-    public async Task Pedido_totals_are_the_sum_of_its_items()
+    public async Task Pedido_totals_and_volumes_are_the_sum_of_its_items()
     {
+        // A filial whose pedidos have their taxes calculated by the API: adding an item attaches the pedido first.
         var cenario = CenarioImpostos.Criar(api);
+        api.Inserir(new ConfiguracaoPedidoDomain { CodigoEmpresa = CenarioImpostos.Empresa, CodigoFilial = cenario.Filial, IsProcessarImpostosPedidosApiEmpresarialServerApp = true });
         var c = api.Cliente();
-        var pedido = await c.Criar("/Pedido", Pedido(cliente: cenario.ClienteMesmoEstado, filial: cenario.Filial));
+        var pedido = await c.Criar("/Pedido", Pedido(cliente: cenario.ClienteMesmoEstado, filial: cenario.Filial, empresa: CenarioImpostos.Empresa));
         await c.Criar("/PedidoItem", Item(pedido, cenario.Material, 2, 50, baseIcms: 100, baseIcmsSt: 120));
         await c.Criar("/PedidoItem", Item(pedido, cenario.Material, 3, 10, baseIcms: 30, baseIcmsSt: 40));
 
@@ -175,6 +183,8 @@ public class PedidoTests(ApiFixture api)
         Assert.Equal(itens.Sum(i => i.ValorFcpSt ?? 0), Valor(cabecalho, "valorFcpSt"));
         Assert.Equal(130.6m, Valor(cabecalho, "valorTotal"));
         Assert.Equal(itens.Sum(i => i.ValorTotal + (i.ValorFcpSt ?? 0)), Valor(cabecalho, "valorTotal"));
+        // Volumes = quantity x the material's volume index (2 x 0.5 and 3 x 0.5).
+        Assert.Equal([1m, 1.5m], itens.OrderBy(i => i.NumeroQuantidade).Select(i => i.NumeroVolumesCalculados));
     }
 
     [Fact]

@@ -284,6 +284,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
                         if (!dadosCalculoImpostoFcp.Cabecalho)
                             await this._repositorioNotaVendaItem.Registros.ExecuteProcedureAsync("SP_CALCULA_VOLUMES_NOTAS_FATURAMENTO", parametrosVolumeNotaVenda);
+                        this._repositorioNotaVendaItem.Registros.RollBack();
 
                         await this.AlterarFcpStNotaVenda(dadosCalculoImpostoFcp);
                         break;
@@ -315,6 +316,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
                         await this._repositorioOrcamentoItem.Registros.ExecuteProcedureAsync("SP_TOTAL_ORCAMENTOS", parametros);
 
                         if (!dadosCalculoImpostoFcp.Cabecalho) await this._repositorioOrcamentoItem.Registros.ExecuteProcedureAsync("SP_CALCULA_VOLUMES_ORCAMENTOS", parametrosVolumeOrcamento);
+                        this._repositorioOrcamentoItem.Registros.RollBack();
                         await this.AlterarFcpStOrcamento(dadosCalculoImpostoFcp.CodigoLancamento);
                         break;
                     }
@@ -345,6 +347,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
                         await this._repositorioPedidoItem.Registros.ExecuteProcedureAsync("SP_TOTAL_PEDIDOS", parametros);
 
                         if (!dadosCalculoImpostoFcp.Cabecalho) await this._repositorioPedidoItem.Registros.ExecuteProcedureAsync("SP_CALCULA_VOLUMES_PEDIDOS", parametrosVolumePedidos);
+                        this._repositorioPedidoItem.Registros.RollBack();
                         await this.AlterarFcpStPedido(dadosCalculoImpostoFcp.CodigoLancamento);
                         break;
                     }
@@ -864,9 +867,9 @@ namespace Api.Empresarial.Domain.Services.Impostos
             this.CalcularIcmsOrdemCompraItemSemNatureza(itemImposto);
             this.CalcularPisOrdemCompraItemSemNatureza(itemImposto);
             this.CalcularCofinsOrdemCompraItemSemNatureza(itemImposto);
+            this.CalcularIcmsSubstituicaoTributariaOrdemCompraItemSemNatureza(itemImposto);
             this.CalcularValorCustoOperacaoOrdemCompraItem(itemImposto, empresa);
             this.CalcularImpostoFunruralOrdemCompraItem(itemImposto);
-            this.CalcularIcmsSubstituicaoTributariaOrdemCompraItemSemNatureza(itemImposto);
         }
 
         private async Task AtualizarImpostosOrdemCompraItem(IDadosCalculoImposto itemImposto)
