@@ -17,7 +17,7 @@ namespace Api.Empresarial.Application.EndPointDefinition.Empresa
         public void DefineEndpoints(WebApplication app)
         {
             app.MapGet("/Empresas/{id}", Get)
-            .Produces<NotificationHandleSingle<PageResultsDomain<EmpresaDto>>>(StatusCodes.Status200OK)
+            .Produces<NotificationHandleSingle<EmpresaDto>>(StatusCodes.Status200OK)
             .RequireAuthorization()
             .WithTags(_nomeEndPoint);
         }
