@@ -151,7 +151,7 @@ namespace Api.Empresarial.Domain.Services.Material
             }
 
             var cidade = _repositorioCidade.Registros.Get(x => x.Codigo == entidade.CodigoCidade).FirstOrDefault();
-            var cidadeEstado = _repositorioEstado.Registros.Get(x => x.Codigo == cidade.CodigoEstado).FirstOrDefault();
+            var cidadeEstado = cidade is not null ? _repositorioEstado.Registros.Get(x => x.Codigo == cidade.CodigoEstado).FirstOrDefault() : null;
             var classificacao = _repositorioEntidadeClassificacao.Registros.Get(x => x.Codigo == entidade.CodigoClassificacao).FirstOrDefault();
             var classiFornecedor = _repositorioEntidadeClassificacao.Registros.Get(x => x.Codigo == entidade.CodigoClassificacaoFornecedor).FirstOrDefault();
 
