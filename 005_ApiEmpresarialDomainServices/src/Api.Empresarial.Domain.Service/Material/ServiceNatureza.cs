@@ -59,6 +59,8 @@ namespace Api.Empresarial.Domain.Services.Material
         {
             var material = _repositorioMaterial.Registros.Get(x => x.Codigo == codigoMaterial).FirstOrDefault();
             var filial= _repositorioFilial.Registros.Get(x => x.Codigo == codigoFilial).FirstOrDefault();
+            if (filial == null)
+                return null;
 
             EntidadeDomain robo_filial = _repositorioEntidade.Registros.Get(x => x.Codigo == filial.CodigoEntidade).FirstOrDefault();
             EntidadeDomain cliente = _repositorioEntidade.Registros.Get(x => x.Codigo == codigoCliente).FirstOrDefault();
