@@ -157,6 +157,13 @@ public class PedidoTests(ApiFixture api)
         Assert.Equal(cenario.Natureza, item.GetProperty("codigoCme").GetInt32());
         Assert.Equal((18m, 2m, 2m, 2m, 0.4m), Impostos(item));
 
+        // A PATCH from a material without natureza to that material applies the same rules as a POST.
+        var semNatureza = new MaterialDomain();
+        api.Inserir(semNatureza);
+        var outro = await c.Criar("/PedidoItem", Item(pedido, semNatureza.Codigo));
+        Assert.Equal(HttpStatusCode.OK, (await c.Patch($"/PedidoItem/{outro}", "CodigoMaterial", cenario.Material.ToString())).Status);
+        Assert.Equal(cenario.Natureza, (await c.Get($"/PedidoItem/{outro}")).Results.GetProperty("codigoCme").GetInt32());
+
         // Client in another state: that state's AL_ICMS_FORA, no FCP (not a final consumer), FCP ST at its 1%.
         pedido = await c.Criar("/Pedido", Pedido(cliente: cenario.ClienteOutroEstado, filial: cenario.Filial, empresa: CenarioImpostos.Empresa));
         item = (await c.Get($"/PedidoItem/{await c.Criar("/PedidoItem", Item(pedido, cenario.Material, baseIcms: 100, baseIcmsSt: 120))}")).Results;

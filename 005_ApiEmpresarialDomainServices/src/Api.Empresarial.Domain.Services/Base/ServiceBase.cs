@@ -367,6 +367,8 @@ namespace Api.Empresarial.Domain.Services.Base
 
                     registroDto = await AplicarRegrasNegocioAntesInsercao(registroDto);
 
+                    registroDomain = _mapper.Map(registroDto, registroDomain);
+
                     var novoRegistro = _repository.Registros.Alter(registroDomain);
 
                     registroDto = await AplicarRegrasNegocioAposInsercao(_mapper.Map<Dto>(novoRegistro.Entity));
