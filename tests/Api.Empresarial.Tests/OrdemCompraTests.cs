@@ -14,9 +14,9 @@ public class OrdemCompraTests(ApiFixture api)
         DataEmissao = new DateTime(2026, 7, 1), CodigoUsuario = 1, CodigoUsuarioAt = 1
     };
 
-    private static object Item(int ordem, int? natureza = null, decimal quantidade = 4, decimal unitario = 25) => new
+    private static object Item(int ordem, int? natureza = null, decimal quantidade = 4, decimal unitario = 25, decimal desconto = 0) => new
     {
-        CodigoOrdemCompra = ordem, CodigoMaterial = 1, CodigoCme = natureza, NumeroQuantidade = quantidade, ValorUnitario = unitario,
+        CodigoOrdemCompra = ordem, CodigoMaterial = 1, CodigoCme = natureza, NumeroQuantidade = quantidade, ValorUnitario = unitario, ValorDesconto = desconto,
         ValorTotal = quantidade * unitario, AliquotaIpi = 10m, AliquotaIcms = 18m, AliquotaIcmsSubst = 20m, PorcentagemPis = 1.65m,
         PorcentagemCofins = 7.6m, AliquotaFunrural = 1.5m, DescricaoMaterial = "Chapa de aço", DescricaoUnidade = "KG",
         CodigoUsuario = 1, CodigoUsuarioAt = 1
@@ -86,6 +86,12 @@ public class OrdemCompraTests(ApiFixture api)
         Assert.Equal(itens.Sum(i => i.ValorIcmsSubst), Valor(cabecalho, "valorIcmsSubst"));
         Assert.Equal(134.4m, Valor(cabecalho, "valorTotal"));
         Assert.Equal(itens.Sum(i => i.ValorTotal + i.ValorIpi + i.ValorIcmsSubst), Valor(cabecalho, "valorTotal"));
+
+        // A discount of 10 and a natureza that defers half of the ICMS: IPI 10% of the base 90 = 9, ICMS 18% of 90 = 16.2, half deferred.
+        var diferido = new NaturezaDomain { DescricaoCme = "Compra com diferimento", BoolIpi = true, BoolIcmsContribuinte = true, NumeroPercentualDiferidoIcms = 50 };
+        api.Inserir(diferido);
+        item = (await c.Get($"/OrdemCompraItem/{await c.Criar("/OrdemCompraItem", Item(ordem, diferido.Codigo, desconto: 10))}")).Results;
+        Assert.Equal((90m, 9m, 90m, 8.1m), (Valor(item, "valorBaseIpi"), Valor(item, "valorIpi"), Valor(item, "valorBaseIcms"), Valor(item, "valorIcms")));
     }
 
     [Fact]

@@ -359,7 +359,11 @@ namespace Api.Empresarial.Domain.Services.Impostos
         private async Task AlterarFcpStNotaVenda(IDadosCalculoImposto dadosCalculoImpostoFcp)
         {
             var notaVenda = this._repositorioNotaVenda.Registros.GetAll(x => x.Codigo == dadosCalculoImpostoFcp.CodigoLancamento).FirstOrDefault();
-            notaVenda.ValorFcpSt = notaVenda.ValorFcpSt + dadosCalculoImpostoFcp.ValorFcp;
+            if (notaVenda == null)
+            {
+                return;
+            }
+            notaVenda.ValorFcpSt = this._repositorioNotaVendaItem.Registros.GetAll().Where(w => w.CodigoLancamento == dadosCalculoImpostoFcp.CodigoLancamento).Sum(s => s.ValorFcpSt) ?? 0;
             this._repositorioNotaVenda.Registros.Alter(notaVenda);
             await this._repositorioNotaVenda.Registros.SaveChangesAsync();
         }
@@ -910,7 +914,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
             decimal valorFrete = natureza.BoolFreteBaseIpi ? itemImposto.ValorFreteAP : 0;
             itemImposto.ValorBaseIpi = itemImposto.ValorTotalBruto - itemImposto.ValorDescontoItem - itemImposto.ValorDesconto + valorFrete;
-            itemImposto.ValorIpi = this.CalcularValorIpiOrdemCompraItemComum(itemImposto);
+            itemImposto.ValorIpi = itemImposto.ValorBaseIpi * (itemImposto.AliquotaIpi / 100);
         }
 
         private void CalcularIpiOrdemCompraItemSemNatureza(IDadosCalculoImposto itemImposto)
@@ -966,7 +970,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
             decimal valorIcms = (itemImposto.AliquotaIcms / 100) * itemImposto.ValorBaseIcms;
             decimal operacoesDiferidas = natureza.NumeroPercentualDiferidoIcms > 0 ? (100 - natureza.NumeroPercentualDiferidoIcms) / 100 : 0;
-            itemImposto.ValorIcms = valorIcms - operacoesDiferidas;
+            itemImposto.ValorIcms = natureza.NumeroPercentualDiferidoIcms > 0 ? valorIcms * operacoesDiferidas : valorIcms;
         }
 
         private void CalcularIcmsOrdemCompraItemSemNatureza(IDadosCalculoImposto itemImposto)
