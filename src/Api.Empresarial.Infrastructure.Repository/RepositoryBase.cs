@@ -52,12 +52,12 @@ namespace Api.Empresarial.Infrastructure.Repository
             return await _contexto.Set<T>().Select(selector).MaxAsync(x => (int?)x) ?? 0;
         }
         
-        public virtual IQueryable<T> GetPaged(int currentPage, int quantityPage, Expression<Func<T, bool>>? predicate = null)
+        public virtual IQueryable<T> GetPaged(int skip, int quantityPage, Expression<Func<T, bool>>? predicate = null)
         {
             if (predicate == null)
-                return _contexto.Set<T>().Skip(currentPage).Take(quantityPage);
+                return _contexto.Set<T>().Skip(skip).Take(quantityPage);
 
-            return _contexto.Set<T>().Where(predicate).Skip(currentPage).Take(quantityPage);
+            return _contexto.Set<T>().Where(predicate).Skip(skip).Take(quantityPage);
         }
 
         public virtual ValueTask<T?> Get(int id)

@@ -181,7 +181,7 @@ namespace Api.Empresarial.Domain.Services.Base
                     var item = convertido as ILancamentoItem;
 
                     if (item != null)
-                        item.CodigoItem = await ObterProximoCodigoItem(item.CodigoLancamento) + 1;
+                        item.CodigoItem = await ObterUltimoCodigoItem(item.CodigoLancamento) + 1;
 
                     var novoRegistro = await _repository.Registros.Add(convertido);
 
@@ -238,7 +238,7 @@ namespace Api.Empresarial.Domain.Services.Base
                         var codigoItem = item.CodigoItem;
 
                         if (item.CodigoLancamento != itemNovo.CodigoLancamento)
-                            codigoItem = await ObterProximoCodigoItem(itemNovo.CodigoLancamento) + 1;
+                            codigoItem = await ObterUltimoCodigoItem(itemNovo.CodigoLancamento) + 1;
 
                         itemNovo.CodigoItem = codigoItem;
                     }
@@ -369,11 +369,11 @@ namespace Api.Empresarial.Domain.Services.Base
 
                     registroDomain = _mapper.Map(registroDto, registroDomain);
 
-                    var novoRegistro = _repository.Registros.Alter(registroDomain);
+                    var registroAtualizado = _repository.Registros.Alter(registroDomain);
 
-                    registroDto = await AplicarRegrasNegocioAposInsercao(_mapper.Map<Dto>(novoRegistro.Entity));
+                    registroDto = await AplicarRegrasNegocioAposInsercao(_mapper.Map<Dto>(registroAtualizado.Entity));
 
-                    if (novoRegistro.Entity != null && await _repository.Registros.SaveChangesAsync() >= 0)
+                    if (registroAtualizado.Entity != null && await _repository.Registros.SaveChangesAsync() >= 0)
                         notifications.AddNotificationObjeto(registroDto);
                     else
                         notifications.AddNotificationMessage(new Notification("Erro", "Houve algum erro ao atualizar o registro existente."));
@@ -537,7 +537,7 @@ namespace Api.Empresarial.Domain.Services.Base
             return new(registroDomain, listaPartial.ToArray());
         }
 
-        private async Task<int> ObterProximoCodigoItem(int codigoLancamento)
+        private async Task<int> ObterUltimoCodigoItem(int codigoLancamento)
         {
             // Número incremental para o item pertencente ao lançamento.
             var maxCodigoItem = await _repository.Registros.Get(x => (x as ILancamentoItem).CodigoLancamento == codigoLancamento).MaxAsync(x => (int?)(x as ILancamentoItem).CodigoItem);

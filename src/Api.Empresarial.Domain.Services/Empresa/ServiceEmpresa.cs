@@ -21,12 +21,12 @@ namespace Api.Empresarial.Domain.Services.Empresa
             _unitOfWork = unitOfWork;
         }
 
-        public async override Task<NotificationHandleSingle<EmpresaDto>> ValidarLancamento(EmpresaDto entidadeDto, NotificationHandleSingle<EmpresaDto> notifications, HttpMethod metodoHttp, int id)
+        public async override Task<NotificationHandleSingle<EmpresaDto>> ValidarLancamento(EmpresaDto empresaDto, NotificationHandleSingle<EmpresaDto> notifications, HttpMethod metodoHttp, int id)
         {
             if (metodoHttp == HttpMethod.Post)
             {
-                var verificarCpfDuplicado = await _unitOfWork.Registros.GetNoTracking(x => x.Codigo == entidadeDto.Codigo);
-                if (verificarCpfDuplicado?.Count > 0)
+                var empresasMesmoCodigo = await _unitOfWork.Registros.GetNoTracking(x => x.Codigo == empresaDto.Codigo);
+                if (empresasMesmoCodigo?.Count > 0)
                 {
                     notifications.DefinitionStatusCode(409);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Já existe cliente cadastrado com esse CPF/CNPJ"));

@@ -32,8 +32,8 @@ namespace Api.Empresarial.Domain.Services.Entidade
             {
                 if (metodoHttp == HttpMethod.Post)
                 {
-                    var verificarCpfDuplicado = await _repositoryEntidade.Registros.GetNoTracking(x => x.NumeroCpfcnpj == entidadeDto.NumeroCpfcnpj);
-                    if (verificarCpfDuplicado?.Count > 0)
+                    var entidadesMesmoCpfCnpj = await _repositoryEntidade.Registros.GetNoTracking(x => x.NumeroCpfcnpj == entidadeDto.NumeroCpfcnpj);
+                    if (entidadesMesmoCpfCnpj?.Count > 0)
                     {
                         notifications.DefinitionStatusCode(409);
                         notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Já existe cliente cadastrado com esse CPF/CNPJ"));

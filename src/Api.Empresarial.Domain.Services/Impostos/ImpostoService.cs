@@ -370,7 +370,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
         private async Task AlterarFcpStOrcamento(int codigoLancamento)
         {
-            decimal? dcT = this._repositorioOrcamentoItem
+            decimal? totalFcpStItens = this._repositorioOrcamentoItem
                 .Registros
                 .GetAll()
                 .Where(w => w.CodigoLancamento == codigoLancamento)
@@ -379,7 +379,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
             var orcamento = this._repositorioOrcamento.Registros.GetAll(w => w.Codigo == codigoLancamento).FirstOrDefault();
             if (orcamento != null)
             {
-                orcamento.ValorFcpSt = dcT.GetValueOrDefault();
+                orcamento.ValorFcpSt = totalFcpStItens.GetValueOrDefault();
                 this._repositorioOrcamento.Registros.Alter(orcamento);
                 await this._repositorioOrcamento.Registros.SaveChangesAsync();
             }
@@ -387,7 +387,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
         private async Task AlterarFcpStPedido(int codigoLancamento)
         {
-            var dcT = this._repositorioPedidoItem
+            var totalFcpStItens = this._repositorioPedidoItem
                 .Registros
                 .GetAll()
                 .Where(w => w.CodigoLancamento == codigoLancamento)
@@ -396,7 +396,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
             var pedido = _repositorioPedido.Registros.GetAll(w => w.Codigo == codigoLancamento).FirstOrDefault();
             if (pedido != null)
             {
-                pedido.ValorFcpSt = dcT.GetValueOrDefault();
+                pedido.ValorFcpSt = totalFcpStItens.GetValueOrDefault();
                 _repositorioPedido.Registros.Alter(pedido);
                 await _repositorioPedido.Registros.SaveChangesAsync();
             }
@@ -638,12 +638,12 @@ namespace Api.Empresarial.Domain.Services.Impostos
         {
             var listaFcpValida = new int[] { 00, 10, 20, 51, 70, 90 };
 
-            var lstMaterialNatureza = (from m in _repositorioMaterial.Registros.GetAll()
+            var materialNatureza = (from m in _repositorioMaterial.Registros.GetAll()
                                        join c in _repositorioNatureza.Registros.GetAll() on dadosCalculoImposto.CodigoNatureza equals c.Codigo
                                        where m.Codigo == dadosCalculoImposto.CodigoMaterial
                                        select new { m.Codigo, m.BoolCalculaFcp, c.DescricaoSittributaria }).FirstOrDefault();
 
-            if (lstMaterialNatureza == null || !lstMaterialNatureza.BoolCalculaFcp || !listaFcpValida.Contains(int.Parse(lstMaterialNatureza.DescricaoSittributaria)))
+            if (materialNatureza == null || !materialNatureza.BoolCalculaFcp || !listaFcpValida.Contains(int.Parse(materialNatureza.DescricaoSittributaria)))
             {
                 return 0;
             }

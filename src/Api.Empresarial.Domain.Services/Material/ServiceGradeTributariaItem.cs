@@ -83,7 +83,7 @@ namespace Api.Empresarial.Domain.Services.Material
             if (produto != null)
             {
                 var subgrupo = _repositorioSubGrupo.Registros.Get(x => x.Codigo == produto.CodigoSubgrupo).FirstOrDefault();
-                ValidarDadosMaterialSubGrupo(produto, subgrupo);
+                DefinirCodigoGradeTributaria(produto, subgrupo);
             }
         }
 
@@ -134,7 +134,7 @@ namespace Api.Empresarial.Domain.Services.Material
             return predicado;
         }
 
-        private void ValidarDadosMaterialSubGrupo(MaterialDomain material, MaterialSubGrupoDomain subgrupo)
+        private void DefinirCodigoGradeTributaria(MaterialDomain material, MaterialSubGrupoDomain subgrupo)
         {
             if (material == null && subgrupo == null)
                 return;

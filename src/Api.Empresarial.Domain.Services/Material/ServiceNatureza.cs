@@ -62,16 +62,16 @@ namespace Api.Empresarial.Domain.Services.Material
             if (filial == null)
                 return null;
 
-            EntidadeDomain robo_filial = _repositorioEntidade.Registros.Get(x => x.Codigo == filial.CodigoEntidade).FirstOrDefault();
+            EntidadeDomain entidadeFilial = _repositorioEntidade.Registros.Get(x => x.Codigo == filial.CodigoEntidade).FirstOrDefault();
             EntidadeDomain cliente = _repositorioEntidade.Registros.Get(x => x.Codigo == codigoCliente).FirstOrDefault();
 
-            if(robo_filial!=null&&cliente!=null)
+            if(entidadeFilial!=null&&cliente!=null)
             {
-                EnderecoCidadeDomain CidadeFilial = ObterDadosCidade(robo_filial.CodigoCidade);
-                EnderecoCidadeDomain CidadeEntidade = ObterDadosCidade(cliente.CodigoCidade);
+                EnderecoCidadeDomain cidadeFilial = ObterDadosCidade(entidadeFilial.CodigoCidade);
+                EnderecoCidadeDomain cidadeCliente = ObterDadosCidade(cliente.CodigoCidade);
 
                 int codigoNatureza = 0;
-                if (CidadeFilial?.DescricaoUf == CidadeEntidade?.DescricaoUf)
+                if (cidadeFilial?.DescricaoUf == cidadeCliente?.DescricaoUf)
                     codigoNatureza = material?.CodigoCmeDuf ?? 0;
                 else
                     codigoNatureza = material?.CodigoCmeFuf ?? 0;

@@ -39,15 +39,15 @@ namespace Api.Empresarial.Domain.Services.Orcamento
             // Alteração não pode ser validada no faturado.
             if (metodoHttp == HttpMethod.Put || metodoHttp == HttpMethod.Patch)
             {
-                var resultStatus = await _repositorioOrcamento.Registros.GetNoTracking(id);
+                var orcamento = await _repositorioOrcamento.Registros.GetNoTracking(id);
 
-                if (resultStatus is null)
+                if (orcamento is null)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Orçamento não encontrado."));
                     notifications.DefinitionStatusCode(204);
                     return notifications;
                 }
-                else if(resultStatus.CodigoStatus == StatusLancamento.Faturado)
+                else if(orcamento.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível alterar orçamento. Orçamento encontra-se faturada."));
                     notifications.DefinitionStatusCode(409);

@@ -36,14 +36,14 @@ namespace Api.Empresarial.Domain.Services.Orcamento
         {
             if (metodoHttp == HttpMethod.Put || metodoHttp == HttpMethod.Post || metodoHttp == HttpMethod.Patch)
             {
-                var statusOrcamento = await _repositoryOrcamento.Registros.GetNoTracking(id);
+                var orcamento = await _repositoryOrcamento.Registros.GetNoTracking(id);
 
-                if (statusOrcamento is null)
+                if (orcamento is null)
                 {
                     notifications.DefinitionStatusCode(204);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Orçamento não encontrado"));
                 }
-                else if (statusOrcamento is not null && statusOrcamento.CodigoStatus == StatusLancamento.Faturado)
+                else if (orcamento is not null && orcamento.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.DefinitionStatusCode(409);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar orcamento. Orçamento encontra-se faturaoda"));

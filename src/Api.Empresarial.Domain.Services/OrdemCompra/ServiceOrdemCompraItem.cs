@@ -51,13 +51,13 @@ namespace Api.Empresarial.Domain.Services.OrdemCompra
         {
             if (metodoHttp == HttpMethod.Put || metodoHttp == HttpMethod.Post || metodoHttp == HttpMethod.Patch)
             {
-                var pedidoVenda = await _repositoryOrdemCompra.Registros.GetNoTracking(id);
-                if (pedidoVenda == null)
+                var ordemCompra = await _repositoryOrdemCompra.Registros.GetNoTracking(id);
+                if (ordemCompra == null)
                 {
                     notifications.DefinitionStatusCode((int)HttpStatusCode.NoContent);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem de Compra não encontrada!"));
                 }
-                else if (pedidoVenda != null && pedidoVenda.CodigoStatus == StatusLancamento.Faturado)
+                else if (ordemCompra != null && ordemCompra.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.DefinitionStatusCode((int)HttpStatusCode.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível incluir ou alterar itens. Ordem de Compra faturada!"));

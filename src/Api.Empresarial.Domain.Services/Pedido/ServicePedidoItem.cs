@@ -65,7 +65,7 @@ namespace Api.Empresarial.Domain.Services.Pedido
             try
             {
                 var retornoDto = await base.AplicarRegrasNegocioAntesInsercao(dto);
-                retornoDto = DefinirPesosAsync(retornoDto!);
+                retornoDto = DefinirPesos(retornoDto!);
                 retornoDto = await DefinirNaturezaItem(retornoDto);
                 retornoDto = await DefinirImpostosAsync(retornoDto);
                 return retornoDto!;
@@ -116,7 +116,7 @@ namespace Api.Empresarial.Domain.Services.Pedido
             return itemPedido;
         }
 
-        private PedidoItemDto DefinirPesosAsync(PedidoItemDto itemPedido)
+        private PedidoItemDto DefinirPesos(PedidoItemDto itemPedido)
         {
             var material = _repositorioMaterial.Registros.GetAllNoTracking(x => x.Codigo == itemPedido.CodigoMaterial).FirstOrDefault();
             if (material is not null)

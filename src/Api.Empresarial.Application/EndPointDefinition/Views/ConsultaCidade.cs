@@ -41,9 +41,9 @@ public class ConsultaCidade : BaseEndPointDefinition<IServiceConsultaCidade, Con
         var notifications = new NotificationHandleSingle<PageResultsDomain<ConsultaCidadeDto>>();
         try
         {
-            var userPermission = TokenJwt.ValidateToken(configuration, request.Headers.Authorization);
-            if (userPermission.ContainError)
-                notifications.AddNotificationsMessages(userPermission.Notifications);
+            var tokenJwt = TokenJwt.ValidateToken(configuration, request.Headers.Authorization);
+            if (tokenJwt.ContainError)
+                notifications.AddNotificationsMessages(tokenJwt.Notifications);
 
             if (notifications.ContainError)
             {

@@ -42,9 +42,9 @@ public class ConsultaFinanceiroTitulosAReceberPesquisa : BaseEndPointDefinition<
         var notifications = new NotificationHandleSingle<PageResultsDomain<ConsultaFinanceiroTituloAReceberPesquisaDto>>();
         try
         {
-            var userPermission = TokenJwt.ValidateToken(configuration, request.Headers.Authorization);
-            if (userPermission.ContainError)
-                notifications.AddNotificationsMessages(userPermission.Notifications);
+            var tokenJwt = TokenJwt.ValidateToken(configuration, request.Headers.Authorization);
+            if (tokenJwt.ContainError)
+                notifications.AddNotificationsMessages(tokenJwt.Notifications);
 
             if (notifications.ContainError)
             {

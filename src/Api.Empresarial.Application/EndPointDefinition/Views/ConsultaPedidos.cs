@@ -53,12 +53,12 @@ namespace Api.Empresarial.Application.EndPointDefinition.Views
                 //Buscar registros
                 if (!notifications.ContainError)
                 {
-                    DateTime strDataEmissaoInicial = !string.IsNullOrWhiteSpace(dateEmissaoInicial)
+                    DateTime filtroDataEmissaoInicial = !string.IsNullOrWhiteSpace(dateEmissaoInicial)
                                                    ? DateTime.Parse(dateEmissaoInicial)
                                                    : new DateTime();
 
 
-                    DateTime strDataEmissaoFinal = !string.IsNullOrWhiteSpace(dataEmissaoFinal)
+                    DateTime filtroDataEmissaoFinal = !string.IsNullOrWhiteSpace(dataEmissaoFinal)
                                                  ? DateTime.Parse(dataEmissaoFinal)
                                                  : new DateTime();
 
@@ -66,8 +66,8 @@ namespace Api.Empresarial.Application.EndPointDefinition.Views
                     notifications = await service.GetAll(notifications,
                                                          service.GerarFiltrosExpression(codigoPedido,
                                                                                         status,
-                                                                                        strDataEmissaoInicial,
-                                                                                        strDataEmissaoFinal),
+                                                                                        filtroDataEmissaoInicial,
+                                                                                        filtroDataEmissaoFinal),
                                                          paginaAtual <= 0 ? 1 : paginaAtual);
 
                     //Variavel de resposta recebe resultado

@@ -42,9 +42,9 @@ public class ConsultasEstoque : BaseEndPointDefinition<IServiceConsultaEstoque, 
         var notifications = new NotificationHandleSingle<PageResultsDomain<ConsultaEstoqueDto>>();
         try
         {
-            var userPermission = TokenJwt.ValidateToken(configuration, request.Headers.Authorization);
-            if (userPermission.ContainError)
-                notifications.AddNotificationsMessages(userPermission.Notifications);
+            var tokenJwt = TokenJwt.ValidateToken(configuration, request.Headers.Authorization);
+            if (tokenJwt.ContainError)
+                notifications.AddNotificationsMessages(tokenJwt.Notifications);
 
             if (notifications.ContainError)
             {

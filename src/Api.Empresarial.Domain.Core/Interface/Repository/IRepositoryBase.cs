@@ -11,7 +11,7 @@ public interface IRepositoryBase<T> : IDisposable where T : class
     IQueryable<T> GetAll(Expression<Func<T, bool>> predicate = null);
     Task<int> GetCount(Expression<Func<T, bool>> predicate = null);
     Task<int> GetMax(Expression<Func<T, int>> selector);
-    IQueryable<T> GetPaged(int currentPage, int quantityPage, Expression<Func<T, bool>> predicate = null);
+    IQueryable<T> GetPaged(int skip, int quantityPage, Expression<Func<T, bool>> predicate = null);
     Task<T> GetNoTracking(int id);
     Task<List<T>> GetNoTracking(Expression<Func<T, bool>> predicate);
     ValueTask<T> Get(int id);
