@@ -58,7 +58,7 @@ public class ServiceLoginAuthentication
         catch (Exception ex)
         {
             _repository.Registros.RollBack();
-            ((IDisposable)_repository.Registros).Dispose();
+            _repository.Registros.Dispose();
             notifications.AddNotificationMessage(new Notification("Erro", ex.Message));
         }
 

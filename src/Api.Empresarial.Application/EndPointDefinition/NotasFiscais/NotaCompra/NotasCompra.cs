@@ -24,27 +24,27 @@ public class NotasCompra : BaseEndPointDefinition<IServiceNotaCompra, NotaCompra
     public void DefineEndpoints(WebApplication app)
     {
         app.MapGet("/NotasFiscais/NotaCompra",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompra, int, Task<IResult>>)GetAll)
+                GetAll)
             .Produces<NotificationHandleSingle<PageResultsDomain<NotaCompraDto>>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapGet("/NotasFiscais/NotaCompra/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompra, int, Task<IResult>>)Get)
+                Get)
             .Produces<NotificationHandleSingle<NotaCompraDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPost("/NotasFiscais/NotaCompra",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompra, NotaCompraDto, Task<IResult>>)Add)
+                Add)
             .Produces<NotificationHandleSingle<NotaCompraDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPut("/NotasFiscais/NotaCompra/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompra, int, NotaCompraDto, Task<IResult>>)Alter)
+                Alter)
             .Produces<NotificationHandleSingle<NotaCompraDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapMethods("/NotasFiscais/NotaCompra/{id}", new[] { "Patch" },
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompra, int, PartialDto[], Task<IResult>>)Patch)
+                Patch)
             .Produces<NotificationHandleSingle<NotaCompraDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
     }

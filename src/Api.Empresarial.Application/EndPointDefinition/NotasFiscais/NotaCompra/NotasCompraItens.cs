@@ -25,27 +25,27 @@ public class NotasCompraItens : BaseEndPointDefinition<IServiceNotaCompraItem, N
     public void DefineEndpoints(WebApplication app)
     {
         app.MapGet("/NotasFiscais/NotaCompraItem",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraItem, int, Task<IResult>>)GetAll)
+                GetAll)
             .Produces<NotificationHandleSingle<PageResultsDomain<NotaCompraItemDto>>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapGet("/NotasFiscais/NotaCompraItem/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraItem, int, Task<IResult>>)Get)
+                Get)
             .Produces<NotificationHandleSingle<NotaCompraItemDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPost("/NotasFiscais/NotaCompraItem",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraItem, NotaCompraItemDto, Task<IResult>>)Add)
+                Add)
             .Produces<NotificationHandleSingle<NotaCompraItemDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPut("/NotasFiscais/NotaCompraItem/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraItem, int, NotaCompraItemDto, Task<IResult>>)Alter)
+                Alter)
             .Produces<NotificationHandleSingle<NotaCompraItemDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapMethods("/NotasFiscais/NotaCompraItem/{id}", new[] { "Patch" },
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraItem, int, PartialDto[], Task<IResult>>)Patch)
+                Patch)
             .Produces<NotificationHandleSingle<NotaCompraItemDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
     }

@@ -25,28 +25,27 @@ public class NotasCompraParcelas : BaseEndPointDefinition<IServiceNotaCompraParc
     public void DefineEndpoints(WebApplication app)
     {
         app.MapGet("/NotasFiscais/NotaCompraParcela",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraParcela, int, Task<IResult>>)GetAll)
+                GetAll)
             .Produces<NotificationHandleSingle<PageResultsDomain<NotaCompraParcelaDto>>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapGet("/NotasFiscais/NotaCompraParcela/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraParcela, int, Task<IResult>>)Get)
+                Get)
             .Produces<NotificationHandleSingle<NotaCompraParcelaDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPost("/NotasFiscais/NotaCompraParcela",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraParcela, NotaCompraParcelaDto, Task<IResult>>)Add)
+                Add)
             .Produces<NotificationHandleSingle<NotaCompraParcelaDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPut("/NotasFiscais/NotaCompraParcela/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraParcela, int, NotaCompraParcelaDto,
-                    Task<IResult>>)Alter)
+                Alter)
             .Produces<NotificationHandleSingle<NotaCompraParcelaDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapMethods("/NotasFiscais/NotaCompraParcela/{id}", new[] { "Patch" },
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraParcela, int, PartialDto[], Task<IResult>>)Patch)
+                Patch)
             .Produces<NotificationHandleSingle<NotaCompraParcelaDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
     }

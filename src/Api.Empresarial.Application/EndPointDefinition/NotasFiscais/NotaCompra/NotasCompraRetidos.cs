@@ -25,28 +25,27 @@ public class NotasCompraRetido : BaseEndPointDefinition<IServiceNotaCompraRetido
     public void DefineEndpoints(WebApplication app)
     {
         app.MapGet("/NotasFiscais/NotaCompraRetido",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraRetido, int, Task<IResult>>)GetAll)
+                GetAll)
             .Produces<NotificationHandleSingle<PageResultsDomain<NotaCompraRetidoDto>>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapGet("/NotasFiscais/NotaCompraRetido/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraRetido, int, Task<IResult>>)Get)
+                Get)
             .Produces<NotificationHandleSingle<NotaCompraRetidoDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPost("/NotasFiscais/NotaCompraRetido",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraRetido, NotaCompraRetidoDto, Task<IResult>>)Add)
+                Add)
             .Produces<NotificationHandleSingle<NotaCompraRetidoDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapPut("/NotasFiscais/NotaCompraRetido/{id}",
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraRetido, int, NotaCompraRetidoDto,
-                    Task<IResult>>)Alter)
+                Alter)
             .Produces<NotificationHandleSingle<NotaCompraRetidoDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
 
         app.MapMethods("/NotasFiscais/NotaCompraRetido/{id}", new[] { "Patch" },
-                (Func<HttpRequest, IConfiguration, IServiceNotaCompraRetido, int, PartialDto[], Task<IResult>>)Patch)
+                Patch)
             .Produces<NotificationHandleSingle<NotaCompraRetidoDto>>().RequireAuthorization()
             .WithTags(_nomeEndPoint);
     }
