@@ -28,7 +28,7 @@ namespace Api.Empresarial.Domain.Services.Empresa
                 var empresasMesmoCodigo = await _unitOfWork.Registros.GetNoTracking(x => x.Codigo == empresaDto.Codigo);
                 if (empresasMesmoCodigo?.Count > 0)
                 {
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Já existe cliente cadastrado com esse CPF/CNPJ"));
                     return notifications;
                 }

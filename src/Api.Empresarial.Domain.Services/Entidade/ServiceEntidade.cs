@@ -35,7 +35,7 @@ namespace Api.Empresarial.Domain.Services.Entidade
                     var entidadesMesmoCpfCnpj = await _repositoryEntidade.Registros.GetNoTracking(x => x.NumeroCpfcnpj == entidadeDto.NumeroCpfcnpj);
                     if (entidadesMesmoCpfCnpj?.Count > 0)
                     {
-                        notifications.DefinitionStatusCode(409);
+                        notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                         notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Já existe cliente cadastrado com esse CPF/CNPJ"));
                     }
                 }
@@ -53,25 +53,25 @@ namespace Api.Empresarial.Domain.Services.Entidade
 
             if (!cnpjRegex.IsMatch(entidadeDto.NumeroCpfcnpj))
             {
-                notifications.DefinitionStatusCode(409);
+                notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Número do CPF/CNPJ inválido"));
             }
 
             if (!zipcodeRegex.IsMatch(entidadeDto.NumeroCep))
             {
-                notifications.DefinitionStatusCode(409);
+                notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Número do CEP inválido. Informe no formato [00000-000]"));
             }
             
             if (entidadeDto.NumeroIe != "ISENTO" && !long.TryParse(@entidadeDto.NumeroIe.Replace(".", "").Replace("-", ""), out _))
             {
-                notifications.DefinitionStatusCode(409);
+                notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Número da IE inválido. Informe no formato [000.000.000]"));
             }
 
             if (!rgRegex.IsMatch(entidadeDto.NumeroRg ?? ""))
             {
-                notifications.DefinitionStatusCode(409);
+                notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Número do RG inválido. Informe no formato [0000000000]"));
             }
 

@@ -1130,7 +1130,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
         private void CalcularValorCustoOperacaoOrdemCompraItem(IDadosCalculoImposto itemImposto, EmpresaDomain empresa)
         {
             var tributacoesEmpresaExcetoIpi = new[] { TipoTributacaoEmpresa.ISENTO, TipoTributacaoEmpresa.IMUNE };
-            decimal valorIpi = tributacoesEmpresaExcetoIpi.Contains(empresa?.CodigoTributacao ?? 0) ? 0 : itemImposto.ValorIpi;
+            decimal valorIpi = tributacoesEmpresaExcetoIpi.Contains(empresa?.CodigoTributacao ?? TipoTributacaoEmpresa.Nenhum) ? 0 : itemImposto.ValorIpi;
             decimal somaProdutosImpostos = itemImposto.ValorTotalBruto +
                                             valorIpi +
                                            itemImposto.ValorIcmsSt +

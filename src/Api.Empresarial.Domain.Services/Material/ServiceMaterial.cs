@@ -31,7 +31,7 @@ namespace Api.Empresarial.Domain.Services.Material
         {
             if (!ValidarCodigoTipoItem(materialDto.CodigoTipoItem))
             {
-                notifications.DefinitionStatusCode(409);
+                notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", $"CodigoTipoItem inválido. Informe somente números"));
             }
             return await Task.Run(() => notifications);

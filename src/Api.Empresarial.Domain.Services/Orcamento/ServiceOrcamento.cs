@@ -44,13 +44,13 @@ namespace Api.Empresarial.Domain.Services.Orcamento
                 if (orcamento is null)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Orçamento não encontrado."));
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                     return notifications;
                 }
                 else if(orcamento.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível alterar orçamento. Orçamento encontra-se faturada."));
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     return notifications;
                 }
             }

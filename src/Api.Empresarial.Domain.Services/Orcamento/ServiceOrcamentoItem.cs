@@ -73,12 +73,12 @@ namespace Api.Empresarial.Domain.Services.Orcamento
 
                 if (orcamento is null)
                 {
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Orçamento não encontrado"));
                 }
                 else if (orcamento is not null && orcamento.CodigoStatus == StatusLancamento.Faturado)
                 {
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar orcamento. Orçamento encontra-se faturado"));
                 }
             }

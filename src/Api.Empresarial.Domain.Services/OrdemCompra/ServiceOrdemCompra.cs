@@ -36,12 +36,12 @@ namespace Api.Empresarial.Domain.Services.OrdemCompra
                 if (ordemCompraDomain == null)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem Fiscal não encontrada."));
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                 }
                 else if (ordemCompraDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível alterar ordem de compra. Ordem de compra encontra-se faturada."));
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 }
 
             }

@@ -36,12 +36,12 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
                 if (ordemProducaoDomain == null)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem de Produção não encontrada."));
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                 }
                 else if (ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível alterar a ordem. Ordem encontra-se faturada."));
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 }
 
             }
@@ -73,7 +73,7 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
                 var ordemProducaoDomain = await _repositoryOrdemProducao.Registros.GetNoTracking(id);
                 if (ordemProducaoDomain == null)
                 {
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem de produção não encontrada"));
 
                     return notifications;
@@ -81,7 +81,7 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
 
                 if (ordemProducaoDomain != null && ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar ordem. Ordem produção faturada"));
                 }
             }
@@ -113,7 +113,7 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
                 var ordemProducaoDomain = await _repositoryOrdemProducao.Registros.GetNoTracking(id);
                 if (ordemProducaoDomain == null)
                 {
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem de produção não encontrada"));
 
                     return notifications;
@@ -121,7 +121,7 @@ namespace Api.Empresarial.Domain.Services.OrdemProducao
 
                 if (ordemProducaoDomain != null && ordemProducaoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar a ordem de produção. Ordem de produção encontra-se faturada"));
                 }
             }

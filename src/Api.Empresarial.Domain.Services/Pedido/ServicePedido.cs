@@ -52,13 +52,13 @@ namespace Api.Empresarial.Domain.Services.Pedido
                 {
                     notifications.AddNotificationMessage(
                         new Notification("ValidarRegrasNegocio", "P_edido não encontrada."));
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                 }
                 else if (pedidoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(
                         new Notification("ValidarRegrasNegocio", "Não é possível alterar pedido. Pedido encontra-se faturada."));
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 }
             }
             return notifications;

@@ -40,13 +40,13 @@ namespace Api.Empresarial.Domain.Services.Pedido
                 {
                     notifications.AddNotificationMessage(
                         new Notification("ValidarRegrasNegocio", "Pedido não encontrado."));
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                 }
                 else if (pedidoDomain.CodigoStatus == StatusLancamento.Faturado)
                 {
                     notifications.AddNotificationMessage(
                         new Notification("ValidarRegrasNegocio", "Não é possível alterar pedido. Pedido encontra-se faturado."));
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                 }
             }
             return notifications;

@@ -26,10 +26,10 @@ namespace Api.Empresarial.Application.EndPointDefinition.Authentication
                 .WithTags(_nomeEndPoint);
         }
 
-        [SwaggerResponse(302)]
-        [SwaggerResponse(400)]
-        [SwaggerResponse(404)]
-        [SwaggerResponse(500)]
+        [SwaggerResponse(StatusCodes.Status302Found)]
+        [SwaggerResponse(StatusCodes.Status400BadRequest)]
+        [SwaggerResponse(StatusCodes.Status404NotFound)]
+        [SwaggerResponse(StatusCodes.Status500InternalServerError)]
         [SwaggerOperation(Summary = "Retorna registros de login", Description = "")]
         internal async Task<IResult> GetLogin(IServiceLoginAuthentication service,
                                               HttpRequest request,

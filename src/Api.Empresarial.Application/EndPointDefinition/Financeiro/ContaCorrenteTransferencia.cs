@@ -20,23 +20,23 @@ namespace Api.Empresarial.Application.EndPointDefinition.Financeiro
         public void DefineEndpoints(WebApplication app)
         {
             app.MapGet("/ContaCorrenteTransferencia", GetAll)
-                .Produces<NotificationHandleSingle<PageResultsDomain<FinanceiroContaCorrenteTransferenciaDto>>>(200)
+                .Produces<NotificationHandleSingle<PageResultsDomain<FinanceiroContaCorrenteTransferenciaDto>>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapGet("/ContaCorrenteTransferencia/{id}", Get)
-                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(200)
+                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapPost("/ContaCorrenteTransferencia", Add)
-                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(200)
+                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Create}")
                 .WithTags(_nomeEndPoint);
             app.MapPut("/ContaCorrenteTransferencia/{id}", Alter)
-                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(200)
+                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
             app.MapMethods("/ContaCorrenteTransferencia/{id}", new[] { "Patch" }, Patch)
-                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(200)
+                .Produces<NotificationHandleSingle<FinanceiroContaCorrenteTransferenciaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
         }

@@ -20,23 +20,23 @@ namespace Api.Empresarial.Application.EndPointDefinition.Material
         public void DefineEndpoints(WebApplication app)
         {
             app.MapGet("/Almoxarifado", GetAll)
-                .Produces<NotificationHandleSingle<PageResultsDomain<AlmoxarifadoDto>>>(200)
+                .Produces<NotificationHandleSingle<PageResultsDomain<AlmoxarifadoDto>>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapGet("/Almoxarifado/{id}", Get)
-                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(200)
+                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapPost("/Almoxarifado", Add)
-                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(200)
+                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Create}")
                 .WithTags(_nomeEndPoint);
             app.MapPut("/Almoxarifado/{id}", Alter)
-                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(200)
+                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
             app.MapMethods("/Almoxarifado/{id}", new[] { "Patch" }, Patch)
-                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(200)
+                .Produces<NotificationHandleSingle<AlmoxarifadoDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
         }

@@ -23,23 +23,23 @@ namespace Api.Empresarial.Application.EndPointDefinition.Material
         public void DefineEndpoints(WebApplication app)
         {
             app.MapGet("/Material", GetAll)
-                .Produces<NotificationHandleSingle<PageResultsDomain<MaterialDto>>>(200)
+                .Produces<NotificationHandleSingle<PageResultsDomain<MaterialDto>>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapGet("/Material/{id}", Get)
-                .Produces<NotificationHandleSingle<MaterialDto>>(200)
+                .Produces<NotificationHandleSingle<MaterialDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapPost("/Material", Add)
-                .Produces<NotificationHandleSingle<MaterialDto>>(200)
+                .Produces<NotificationHandleSingle<MaterialDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Create}")
                 .WithTags(_nomeEndPoint);
             app.MapPut("/Material/{id}", Alter)
-                .Produces<NotificationHandleSingle<MaterialDto>>(200)
+                .Produces<NotificationHandleSingle<MaterialDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
             app.MapMethods("/Material/{id}", new[] { "Patch" }, Patch)
-                .Produces<NotificationHandleSingle<MaterialDto>>(200)
+                .Produces<NotificationHandleSingle<MaterialDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
         }
@@ -58,18 +58,18 @@ namespace Api.Empresarial.Application.EndPointDefinition.Material
                 {
                     notifications = await  service.AddNoIdentity(notifications, materialDto);
 
-                    notifications.DefinitionStatusCode(notifications.Results != null ? 201 : 204);
-                    notifications.DefinitionStatusCode(notifications.ContainError ?  406 : notifications.StatusCode);
+                    notifications.DefinitionStatusCode(notifications.Results != null ? StatusCodesRetorno.Created : StatusCodesRetorno.NoContent);
+                    notifications.DefinitionStatusCode(notifications.ContainError ? (int)StatusCodesRetorno.NotAcceptable : notifications.StatusCode);
                 }
                 else
                 {
-                    notifications.DefinitionStatusCode(400);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.BadRequest);
                 }
             }
             catch (Exception e)
             {
                 notifications.AddNotificationMessage(new Notification("Erro", e.Message));
-                notifications.DefinitionStatusCode(500);
+                notifications.DefinitionStatusCode(StatusCodesRetorno.InternalServerError);
             }
 
             return ReturnsRequest(notifications, request.Path.Value!);

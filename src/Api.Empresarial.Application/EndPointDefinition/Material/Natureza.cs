@@ -20,23 +20,23 @@ namespace Api.Empresarial.Application.EndPointDefinition.Material
         public void DefineEndpoints(WebApplication app)
         {
             app.MapGet("/Natureza", GetAll)
-                .Produces<NotificationHandleSingle<PageResultsDomain<NaturezaDto>>>(200)
+                .Produces<NotificationHandleSingle<PageResultsDomain<NaturezaDto>>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapGet("/Natureza/{id}", Get)
-                .Produces<NotificationHandleSingle<NaturezaDto>>(200)
+                .Produces<NotificationHandleSingle<NaturezaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Access}")
                 .WithTags(_nomeEndPoint);
             app.MapPost("/Natureza", Add)
-                .Produces<NotificationHandleSingle<NaturezaDto>>(200)
+                .Produces<NotificationHandleSingle<NaturezaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Create}")
                 .WithTags(_nomeEndPoint);
             app.MapPut("/Natureza/{id}", Alter)
-                .Produces<NotificationHandleSingle<NaturezaDto>>(200)
+                .Produces<NotificationHandleSingle<NaturezaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
             app.MapMethods("/Natureza/{id}", new[] { "Patch" }, Patch)
-                .Produces<NotificationHandleSingle<NaturezaDto>>(200)
+                .Produces<NotificationHandleSingle<NaturezaDto>>(StatusCodes.Status200OK)
                 .RequireAuthorization($"Bearer:{_nomeEndPoint}:{Permission.Update}")
                 .WithTags(_nomeEndPoint);
         }

@@ -17,11 +17,11 @@ namespace Api.Empresarial.Application.EndPointDefinition.OrdemCompra
 
         public void DefineEndpoints(WebApplication app)
         {
-            app.MapGet("/OrdemCompra", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemCompraDto>>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapGet("/OrdemCompra/{id}", Get).Produces<NotificationHandleSingle<OrdemCompraDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPost("/OrdemCompra", Add).Produces<NotificationHandleSingle<OrdemCompraDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPut("/OrdemCompra/{id}", Alter).Produces<NotificationHandleSingle<OrdemCompraDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapMethods("/OrdemCompra/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemCompraDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemCompra", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemCompraDto>>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemCompra/{id}", Get).Produces<NotificationHandleSingle<OrdemCompraDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPost("/OrdemCompra", Add).Produces<NotificationHandleSingle<OrdemCompraDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPut("/OrdemCompra/{id}", Alter).Produces<NotificationHandleSingle<OrdemCompraDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapMethods("/OrdemCompra/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemCompraDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
         }
     }
 }

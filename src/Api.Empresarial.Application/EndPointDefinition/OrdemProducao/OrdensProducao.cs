@@ -17,11 +17,11 @@ namespace Api.Empresarial.Application.EndPointDefinition.OrdemProducao
 
         public void DefineEndpoints(WebApplication app)
         {
-            app.MapGet("/OrdemProducao", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemProducaoDto>>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapGet("/OrdemProducao/{id}", Get).Produces<NotificationHandleSingle<OrdemProducaoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPost("/OrdemProducao", Add).Produces<NotificationHandleSingle<OrdemProducaoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPut("/OrdemProducao/{id}", Alter).Produces<NotificationHandleSingle<OrdemProducaoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapMethods("/OrdemProducao/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemProducaoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemProducao", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemProducaoDto>>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemProducao/{id}", Get).Produces<NotificationHandleSingle<OrdemProducaoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPost("/OrdemProducao", Add).Produces<NotificationHandleSingle<OrdemProducaoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPut("/OrdemProducao/{id}", Alter).Produces<NotificationHandleSingle<OrdemProducaoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapMethods("/OrdemProducao/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemProducaoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
         }
     }
 }

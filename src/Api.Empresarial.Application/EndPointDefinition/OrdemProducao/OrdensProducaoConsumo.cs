@@ -17,11 +17,11 @@ namespace Api.Empresarial.Application.EndPointDefinition.OrdemProducao
 
         public void DefineEndpoints(WebApplication app)
         {
-            app.MapGet("/OrdemProducaoConsumo", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemProducaoConsumoDto>>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapGet("/OrdemProducaoConsumo/{id}", Get).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPost("/OrdemProducaoConsumo", Add).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPut("/OrdemProducaoConsumo/{id}", Alter).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapMethods("/OrdemProducaoConsumo/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemProducaoConsumo", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemProducaoConsumoDto>>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemProducaoConsumo/{id}", Get).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPost("/OrdemProducaoConsumo", Add).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPut("/OrdemProducaoConsumo/{id}", Alter).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapMethods("/OrdemProducaoConsumo/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemProducaoConsumoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
         }
     }
 }

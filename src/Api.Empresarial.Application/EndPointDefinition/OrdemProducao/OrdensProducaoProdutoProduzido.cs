@@ -17,11 +17,11 @@ namespace Api.Empresarial.Application.EndPointDefinition.OrdemProducao
 
         public void DefineEndpoints(WebApplication app)
         {
-            app.MapGet("/OrdemProducaoProdutoProduzido", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemProducaoProdutoProduzidoDto>>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapGet("/OrdemProducaoProdutoProduzido/{id}", Get).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPost("/OrdemProducaoProdutoProduzido", Add).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapPut("/OrdemProducaoProdutoProduzido/{id}", Alter).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
-            app.MapMethods("/OrdemProducaoProdutoProduzido/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(200).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemProducaoProdutoProduzido", GetAll).Produces<NotificationHandleSingle<PageResultsDomain<OrdemProducaoProdutoProduzidoDto>>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapGet("/OrdemProducaoProdutoProduzido/{id}", Get).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPost("/OrdemProducaoProdutoProduzido", Add).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapPut("/OrdemProducaoProdutoProduzido/{id}", Alter).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
+            app.MapMethods("/OrdemProducaoProdutoProduzido/{id}", new[] { "Patch" }, Patch).Produces<NotificationHandleSingle<OrdemProducaoProdutoProduzidoDto>>(StatusCodes.Status200OK).RequireAuthorization().WithTags(_nomeEndPoint);
         }
     }
 }

@@ -34,12 +34,12 @@ namespace Api.Empresarial.Domain.Services.NotasFiscais.NotaCompra
                 var recordSaved = await _repositoryNotaCompra.Registros.GetNoTracking(id);
                 if (recordSaved == null)
                 {
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Nota de entrada não encontrada"));
                 }
                 else if (recordSaved != null && recordSaved.CodigoStatus == Business.Enumeradores.StatusLancamento.Faturado)
                 {
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível alterar nota de entrada. Nota de entrada encontra-se faturada"));
                 }
             }

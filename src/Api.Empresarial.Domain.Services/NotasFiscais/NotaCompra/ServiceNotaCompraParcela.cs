@@ -35,12 +35,12 @@ namespace Api.Empresarial.Domain.Services.NotasFiscais.NotaCompra
                 var recordSaved = await _repositoryNotaCompra.Registros.GetNoTracking(id);
                 if (recordSaved == null)
                 {
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Ordem de compra não encontrada"));
                 }
                 else if (recordSaved != null && recordSaved.CodigoStatus == Business.Enumeradores.StatusLancamento.Faturado)
                 {
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar ordem de compra. Ordem de compra encontra-se faturada"));
                 }
             }

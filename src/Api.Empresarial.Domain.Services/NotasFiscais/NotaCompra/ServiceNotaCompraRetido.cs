@@ -39,12 +39,12 @@ namespace Api.Empresarial.Domain.Services.NotasFiscais.NotaCompra
                 var recordSaved = await _repositoryNotaCompra.Registros.GetNoTracking(codigoEntrada);
                 if (recordSaved == null)
                 {
-                    notifications.DefinitionStatusCode(204);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NoContent);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Nota de entrada não encontrada"));
                 }
                 else if (recordSaved != null && recordSaved.CodigoStatus == Business.Enumeradores.StatusLancamento.Faturado)
                 {
-                    notifications.DefinitionStatusCode(409);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.Conflict);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Não é possível modificar nota de entrada. Nota de entrada encontra-se faturada"));
                 }
             }
@@ -60,7 +60,7 @@ namespace Api.Empresarial.Domain.Services.NotasFiscais.NotaCompra
                 var recordSaved = await _repositoryNotaCompraRetido.Registros.GetNoTracking(id);
                 if (recordSaved == null)
                 {
-                    notifications.DefinitionStatusCode(404);
+                    notifications.DefinitionStatusCode(StatusCodesRetorno.NotFound);
                     notifications.AddNotificationMessage(new Notification("ValidarRegrasNegocio", "Retido da nota de entrada não encontrado"));
                 }
 
