@@ -625,13 +625,11 @@ namespace Api.Empresarial.Domain.Services.Impostos
         {
             var codigosValidos = new[] { 00, 10, 20, 51, 70, 90 };
 
-            var result = this._repositorioNatureza.Registros
+            return this._repositorioNatureza.Registros
                 .GetAll(x => codigosValidos
                     .Contains(Convert.ToInt32(x.DescricaoSittributaria)) &&
                     x.Codigo == dadosCalculoImpostoFcp.CodigoNatureza)
                 .Any();
-
-            return result;
         }
 
         private async Task<decimal> CalcularFcpIcmsAsync(IDadosCalculoImposto dadosCalculoImposto)
@@ -932,15 +930,12 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
         private decimal CalcularValorIpiOrdemCompraItemComum(IDadosCalculoImposto itemImposto)
         {
-            decimal valorIpi = (itemImposto.ValorTotalBruto - itemImposto.ValorDescontoItem) * (itemImposto.AliquotaIpi / 100);
-
-            return valorIpi;
+            return (itemImposto.ValorTotalBruto - itemImposto.ValorDescontoItem) * (itemImposto.AliquotaIpi / 100);
         }
 
         private void CalcularIcmsOrdemCompraItemComNatureza(IDadosCalculoImposto itemImposto, NaturezaDomain natureza)
         {
-            bool indContribuinte = natureza.BoolIcmsContribuinte;
-            if (!indContribuinte)
+            if (!natureza.BoolIcmsContribuinte)
             {
                 this.LimparValoresIcms(itemImposto);
                 return;
@@ -996,8 +991,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
         private void CalcularIcmsSubstituicaoTributariaOrdemCompraItemComNatureza(IDadosCalculoImposto itemImposto, NaturezaDomain natureza)
         {
-            bool sittributaria = natureza.BoolSittributaria;
-            if (!sittributaria)
+            if (!natureza.BoolSittributaria)
             {
                 this.LimparValoresIcmsSubstituicaoTributaria(itemImposto);
                 return;
@@ -1037,8 +1031,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
                 return;
             }
 
-            bool indValorIpiBaseCalculoIcmsSt = natureza.BoolValorIpiBaseIcmsSt;
-            decimal valorIpi = indValorIpiBaseCalculoIcmsSt ? itemImposto.ValorIpi : 0;
+            decimal valorIpi = natureza.BoolValorIpiBaseIcmsSt ? itemImposto.ValorIpi : 0;
             decimal valorDeducao = natureza.BoolZeraBaseValorIcms && natureza.BoolDeduzirIcmsNormalZeraBaseValorIcms ? itemImposto.ValorIcms : 0;
             itemImposto.ValorBaseIcmsStGrade = (itemImposto.ValorBaseIcms + valorIpi) * (1 + (itemImposto.AliquotaMargemAjustavelSt / 100));
             itemImposto.ValorIcmsStGrade += valorDeducao;
@@ -1075,8 +1068,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
         private void CalcularPisOrdemCompraItemComNatureza(IDadosCalculoImposto itemImposto, NaturezaDomain natureza)
         {
-            bool boolUtilizaPis = natureza.BoolPis;
-            if (!boolUtilizaPis)
+            if (!natureza.BoolPis)
             {
                 return;
             }
@@ -1102,8 +1094,7 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
         private void CalcularCofinsOrdemCompraItemComNatureza(IDadosCalculoImposto itemImposto, NaturezaDomain natureza)
         {
-            bool boolUtilizaCofins = natureza.BoolCofins;
-            if (!boolUtilizaCofins)
+            if (!natureza.BoolCofins)
             {
                 return;
             }

@@ -87,7 +87,7 @@ namespace Api.Empresarial.Domain.Services.OrdemCompra
 
         private IDadosCalculoImposto ObterDadosImpostos(OrdemCompraItemDto retornoDto, OrdemCompraDomain ordemCompra)
         {
-            IDadosCalculoImposto dados = new DadosCalculoImposto<OrdemCompraItemDomain>
+            return new DadosCalculoImposto<OrdemCompraItemDomain>
             {
                 CodigoLancamento = retornoDto.CodigoLancamento,
                 CodigoItem = retornoDto.CodigoItem,
@@ -115,8 +115,6 @@ namespace Api.Empresarial.Domain.Services.OrdemCompra
                 AliquotaFunrural = retornoDto.AliquotaFunrural,
                 Cabecalho = false
             };
-
-            return dados;
         }
     }
 }
