@@ -1,6 +1,7 @@
-// Stand-in for the Windows certificate picker (System.Security.Cryptography.X509Certificates.X509Certificate2UI,
-// Windows Desktop only). It chooses without a window: with SingleSelection the first certificate of the
-// collection, with MultiSelection all of them. Compiled into part 006 (InfrastructureConfigureSwagger.ObterCertificado).
+// Stand-in for the Windows certificate picker (System.Security.Cryptography.X509Certificates.X509Certificate2UI of the
+// System.Windows.Extensions package, which runs on Windows only and shows a window). It chooses without a window: with
+// SingleSelection the first certificate of the collection, with MultiSelection all of them. Compiled into
+// Api.Empresarial.Infrastructure.Configure (InfrastructureConfigureSwagger.ObterCertificado).
 namespace System.Security.Cryptography.X509Certificates
 {
     public enum X509SelectionFlag
