@@ -87,11 +87,17 @@ public class OrdemCompraTests(ApiFixture api)
         Assert.Equal(134.4m, Valor(cabecalho, "valorTotal"));
         Assert.Equal(itens.Sum(i => i.ValorTotal + i.ValorIpi + i.ValorIcmsSubst), Valor(cabecalho, "valorTotal"));
 
-        // A discount of 10 and a natureza that defers half of the ICMS: IPI 10% of the base 90 = 9, ICMS 18% of 90 = 16.2, half deferred.
-        var diferido = new NaturezaDomain { DescricaoCme = "Compra com diferimento", BoolIpi = true, BoolIcmsContribuinte = true, NumeroPercentualDiferidoIcms = 50 };
+        // A discount of 10 and a natureza that defers half of the ICMS: IPI 10% of the base 90 = 9, ICMS 18% of 90 = 16.2, half deferred;
+        // PIS and COFINS by quantity: base 4 units, at 1.65 and 7.6 per unit.
+        var diferido = new NaturezaDomain
+        {
+            DescricaoCme = "Compra com diferimento", BoolIpi = true, BoolIcmsContribuinte = true, NumeroPercentualDiferidoIcms = 50,
+            BoolPis = true, BoolCofins = true, BoolPisCofinsPorQuantidade = true
+        };
         api.Inserir(diferido);
         item = (await c.Get($"/OrdemCompraItem/{await c.Criar("/OrdemCompraItem", Item(ordem, diferido.Codigo, desconto: 10))}")).Results;
         Assert.Equal((90m, 9m, 90m, 8.1m), (Valor(item, "valorBaseIpi"), Valor(item, "valorIpi"), Valor(item, "valorBaseIcms"), Valor(item, "valorIcms")));
+        Assert.Equal((4m, 6.6m, 4m, 30.4m), (Valor(item, "valorBasePis"), Valor(item, "valorPis"), Valor(item, "valorBaseCofins"), Valor(item, "valorCofins")));
     }
 
     [Fact]

@@ -1075,8 +1075,8 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
             if (natureza.BoolPisCofinsPorQuantidade)
             {
-                itemImposto.ValorBasePis = 1;
-                itemImposto.ValorPis = itemImposto.ValorBasePis * (itemImposto.ValorTotalBruto / 100);
+                itemImposto.ValorBasePis = itemImposto.Quantidade;
+                itemImposto.ValorPis = itemImposto.ValorBasePis * itemImposto.AliquotaPis;
 
                 return;
             }
@@ -1101,8 +1101,8 @@ namespace Api.Empresarial.Domain.Services.Impostos
 
             if (natureza.BoolPisCofinsPorQuantidade)
             {
-                itemImposto.ValorBaseCofins = 1;
-                itemImposto.ValorCofins = itemImposto.ValorBaseCofins * (itemImposto.ValorTotalBruto / 100);
+                itemImposto.ValorBaseCofins = itemImposto.Quantidade;
+                itemImposto.ValorCofins = itemImposto.ValorBaseCofins * itemImposto.AliquotaCofins;
 
                 return;
             }
